@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Configuration;
+using System.Reflection;
 namespace Simple_Simple_management_tool
 {
     public partial class Machine
@@ -447,6 +448,41 @@ namespace Simple_Simple_management_tool
             }
         }
 
+        public void exOrderOPD(int SlotIndex, string strOrder)
+        {
+            try
+            {
+                object obj = htBoard[SlotIndex];
+                if (obj is ModelOPD)
+                {
+                    ModelOPD model = (ModelOPD)obj;
+                    string[] arr = strOrder.Split('_');
+                    switch (arr[0])
+                    {
+                        case "B":
+                            if (arr.Length > 1) { model.SlotIndex = Convert.ToInt32(arr[1]); }
+                            if (arr.Length > 4) { model.SoftwareVersion = arr[4]; }
+                            if (arr.Length > 5) { model.HardwareVersion = arr[5]; }
+                            break;
+                        case "SV": if (arr.Length > 1) { model.SoftwareVersion = arr[1]; } break;
+                        case "HV": if (arr.Length > 1) { model.HardwareVersion = arr[1]; } break;
+                        case "SN": if (arr.Length > 1) { model.SN = arr[1]; } break;
+                        case "MD": if (arr.Length > 1) { DateTime.TryParse(arr[1], out model.FactoryDate); } break;
+                        default:
+                            //通道值:CHnn_W_值、CHnn_P_值、CHnn_S_值
+                            if (arr[0].StartsWith("CH") && arr.Length > 2)
+                            {
+                                int channel = Convert.ToInt32(arr[0].Substring(2));
+                                System.Reflection.PropertyInfo pi = typeof(ModelOPD).GetProperty("Value_" + arr[1] + channel);
+                                if (pi != null) { pi.SetValue(model, Convert.ChangeType(arr[2], pi.PropertyType), null); }
+                            }
+                            break;
+                    }
+                }
+            }
+            catch { }
+        }
+
         public int OPD_W_SetControl(int SlotIndex, int Control, int modelnum)
         {
             string Command = "CH" + modelnum.ToString("00") + "_W";
@@ -523,6 +559,10 @@ namespace Simple_Simple_management_tool
             }
                 config.Save();
                 ConfigurationManager.RefreshSection("appSettings");
+                //Mono的RefreshSection不清除已缓存的配置，清除后AppSettings读取刚保存的文件
+                object configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+                FieldInfo cfg = configSystem?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (cfg != null) cfg.SetValue(configSystem, null);
             
         }
     }

@@ -15,7 +15,10 @@ namespace Simple_Simple_management_tool
         private System.Threading.AutoResetEvent are;
         public IPAddress ipa;
         public static int SlotIndex;
+        public static string Passwd;
+        public static string MachineIP;
         #region 定义人机界面更新板卡状态的委托类型
+        public delegate void dgUpdateBoard();
         public dgUpdateBoard OnUpdateBoard;
         #endregion
         public Socket clientSocket;

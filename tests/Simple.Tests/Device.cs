@@ -1,0 +1,49 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Simple_Simple_management_tool;
+using StandIn;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Simple.Tests
+{
+    /// <summary>
+    /// A stand-in chassis on a free port of 127.0.0.1 and a Machine polling it, as Form1 connects.
+    /// </summary>
+    public class Device : IDisposable
+    {
+        public Chassis Chassis;
+        public Server Server;
+        public Machine M;
+
+        public Device(string password = "123456")
+        {
+            Chassis = new Chassis(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "chassis.txt"));
+            Server = new Server(Chassis, 0);
+            Server.Start();
+            M = new Machine("127.0.0.1", Server.Port);
+            Machine.Passwd = password;
+            Form1.m = M;
+            M.Start();
+        }
+
+        public static bool WaitFor(Func<bool> done, int seconds = 40)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.Elapsed.TotalSeconds < seconds)
+            {
+                if (done()) return true;
+                Thread.Sleep(200);
+            }
+            return done();
+        }
+
+        public void Dispose()
+        {
+            M.Stop();
+            Server.Stop();
+        }
+    }
+}
