@@ -582,7 +582,6 @@ namespace Simple_Simple_management_tool
             this.输出功率调节.TabIndex = 92;
             this.输出功率调节.Text = "Set";
             this.输出功率调节.UseVisualStyleBackColor = true;
-            this.输出功率调节.Visible = false;
             this.输出功率调节.Click += new System.EventHandler(this.输出功率调节_Click);
             // 
             // 输出调节值

@@ -138,7 +138,33 @@ namespace Simple_Simple_management_tool
         }
         private void 输出功率调节_Click(object sender, EventArgs e)
         {
-
+            if (输出调节值.ReadOnly)
+            {
+                输出调节值.ReadOnly = false;
+                输出调节值.Enabled = true;
+                输出功率调节.Text = "Send";
+            }
+            else
+            {
+                decimal power = 0;
+                if (decimal.TryParse(输出调节值.Text, out power))
+                {
+                    DialogResult dr = MessageBox.Show("Are you sure you want to change output power?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                    if (dr == DialogResult.OK)
+                    {
+                        Machine m = (Machine)Form1.m;
+                        m.EDFAPower(SlotIndex, power);
+                    }
+                    输出调节值.ReadOnly = true;
+                    输出功率调节.Text = "Set";
+                }
+                else
+                {
+                    MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    输出调节值.Text = "";
+                    输出调节值.Focus();
+                }
+            }
         }
 
         private void 泵浦1控制_Click(object sender, EventArgs e)
