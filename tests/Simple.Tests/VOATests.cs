@@ -1,0 +1,68 @@
+using System;
+using System.Configuration;
+using Simple_Simple_management_tool;
+using Xunit;
+
+namespace Simple.Tests
+{
+    public class VOATests
+    {
+        const int Slot = 7;
+
+        [Fact]
+        public void EachVOASettingReachesTheStandInAndComesBackOnTheNextPoll()
+        {
+            using (Device d = new Device())
+            {
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(Slot) is ModelVOA));
+                ModelVOA voa = (ModelVOA)d.M.getDataBoard(Slot);
+                d.M.SetVOA1Power(Slot, -3.25m);
+                d.M.SetVOA2Power(Slot, -4.25m);
+                d.M.SetVOA3Power(Slot, 2.50m);
+                d.M.SetVOA4Power(Slot, -6.25m);
+                d.M.SetVOA1Attn(Slot, 7.50m);
+                d.M.SetVOA2Attn(Slot, 8.50m);
+                d.M.SetVOA3Attn(Slot, 9.50m);
+                d.M.SetVOA4Attn(Slot, 10.50m);
+                d.M.SetVOA1Alarm(Slot, -20.50m);
+                d.M.SetVOA2Alarm(Slot, -21.50m);
+                d.M.SetVOA3Alarm(Slot, -22.50m);
+                d.M.SetVOA4Alarm(Slot, -23.50m);
+                d.M.SetVOA1WorkMode(Slot, (int)DataDictionary.enumVOA工作模式.模式2);
+                d.M.SetVOA2WorkMode(Slot, (int)DataDictionary.enumVOA工作模式.模式2);
+                d.M.SetVOA3WorkMode(Slot, (int)DataDictionary.enumVOA工作模式.模式2);
+                d.M.SetVOA4WorkMode(Slot, (int)DataDictionary.enumVOA工作模式.模式2);
+
+                Device.WaitFor(() => voa.Power4 == -6.25m && voa.Attn4 == 10.50m && voa.VOA4Alarm == -23.50m && voa.WorkModel4 == 0);
+                Assert.Equal(new decimal?[] { -3.25m, -4.25m, 2.50m, -6.25m }, new[] { voa.Power1, voa.Power2, voa.Power3, voa.Power4 });
+                Assert.Equal(new decimal?[] { 7.50m, 8.50m, 9.50m, 10.50m }, new[] { voa.Attn1, voa.Attn2, voa.Attn3, voa.Attn4 });
+                Assert.Equal(new decimal?[] { -20.50m, -21.50m, -22.50m, -23.50m }, new[] { voa.VOA1Alarm, voa.VOA2Alarm, voa.VOA3Alarm, voa.VOA4Alarm });
+                Assert.Equal(new int?[] { 0, 0, 0, 0 }, new[] { voa.WorkModel1, voa.WorkModel2, voa.WorkModel3, voa.WorkModel4 });
+            }
+        }
+
+        [Fact]
+        public void AChannelAlarmFlagGoingToZeroAndBackIsRecorded()
+        {
+            using (Device d = new Device())
+            {
+                for (int i = 1; i <= 10; i++)
+                    d.M.Record(1, i, "", DateTime.Now);
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(Slot) is ModelVOA && ((ModelVOA)d.M.getDataBoard(Slot)).Alarm2 == 1));
+                d.Chassis.Set(Slot, "ALARM", "1011");
+                Assert.True(Device.WaitFor(() => Recorded("VOA2 generate power alarm")));
+                Assert.False(Recorded("VOA1 generate power alarm"));
+                d.Chassis.Set(Slot, "ALARM", "1111");
+                Assert.True(Device.WaitFor(() => Recorded("VOA2 generate power alarm recovery")));
+            }
+        }
+
+        static bool Recorded(string description)
+        {
+            ConfigurationManager.RefreshSection("appSettings");
+            for (int i = 1; i <= 10; i++)
+                if (ConfigurationManager.AppSettings["Alarm" + i] == description) return true;
+            return false;
+        }
+    }
+}
