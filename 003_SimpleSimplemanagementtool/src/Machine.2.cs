@@ -338,7 +338,7 @@ namespace Simple_Simple_management_tool
                 sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_+" + INLOST.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
-            getInfoEDFA(SlotIndex);
+            getInfoYEDFA(SlotIndex);
             return 0;
         }
         /// <summary>
@@ -357,7 +357,7 @@ namespace Simple_Simple_management_tool
                 sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_+" + POA.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
-            getInfoEDFA(SlotIndex);
+            getInfoYEDFA(SlotIndex);
             return 0;
         }
         /// <summary>
