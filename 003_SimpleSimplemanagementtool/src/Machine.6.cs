@@ -156,8 +156,8 @@ namespace Simple_Simple_management_tool
                         case "STS": if (C.Length > 1) { sBoard.STS = Convert.ToInt32(C[1]); } break;
                         case "TMP": if (C.Length > 1) { sBoard.TMP = Convert.ToDecimal(C[1]); } break;
                         case "GDS": if (C.Length > 1) { sBoard.GDS = Convert.ToInt32(C[1]); } break;
-                        case "GSD": if (C.Length > 1) { sBoard.GSD = Convert.ToInt32(C[1]); } break;
-                        case "GCH": if (C.Length > 1) { sBoard.GCH = Convert.ToDecimal(C[1]); } break;
+                        case "GSD": case "SDS": if (C.Length > 1) { sBoard.GSD = Convert.ToInt32(C[1]); } break;
+                        case "GCH": case "SCH": if (C.Length > 1) { sBoard.GCH = Convert.ToDecimal(C[1]); } break;
                         case "SV": if (C.Length > 1) { sBoard.SoftwareVersion = C[1]; } break;
                         case "HV": if (C.Length > 1) { sBoard.HardwareVersion = C[1]; } break;
                         case "SN": if (C.Length > 1) { sBoard.SN = C[1]; } break;
