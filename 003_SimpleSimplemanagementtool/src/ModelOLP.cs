@@ -196,7 +196,8 @@ namespace Simple_Simple_management_tool
                     }
                     else if (State_R1 == 52)
                     {
-                        if (number == 11)
+                        int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
+                        if (number >= 11)
                         {
                             if (OnUpdateRecord != null)
                             {

@@ -1,0 +1,63 @@
+using System;
+using System.Configuration;
+using Simple_Simple_management_tool;
+using Xunit;
+
+namespace Simple.Tests
+{
+    public class OLPTests
+    {
+        [Fact]
+        public void TheOlpSettingsComeBackParsedOnTheNextPoll()
+        {
+            using (Device d = new Device())
+            {
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(1) is ModelOLP && ((ModelOLP)d.M.getDataBoard(1)).WorkModel != null));
+                ModelOLP olp = (ModelOLP)d.M.getDataBoard(1);
+
+                d.M.OLPReset(1);
+                d.M.OLPSetWorkModel(1, 3);
+                d.M.OLPSetWorkLine(1, 2);
+                d.M.OLPSetR1Change(1, -28.5m);
+                d.M.OLPSetR2Change(1, -27m);
+                d.M.OLPSetR1Alarm(1, -22m);
+                d.M.OLPSetR2Alarm(1, -21.5m);
+                d.M.OLPSetTXAlarm(1, 1.5m);
+                d.M.OLPSetChangeBackModel(1, 0);
+                d.M.OLPSetChangeBackDelay(1, 120);
+                d.M.OLPSetChageDelay(1, 30);
+                d.M.OLPSetHandToAutoTime(1, 300);
+
+                Assert.Contains("<C01_[PSWD_123456][RESET]>", d.Chassis.Requests);
+                Assert.True(Device.WaitFor(() => olp.WorkModel == 3 && olp.WorkLine == 2
+                    && olp.R1Change == -28.5m && olp.R2Change == -27m && olp.R1Alarm == -22m && olp.R2Alarm == -21.5m
+                    && olp.TXAlarm == 1.5m && olp.ChangeBackModel == 0 && olp.ChangeBackDelay == 120
+                    && olp.ChageDelay == 30 && olp.HandToAutoTime == 300));
+            }
+        }
+
+        [Fact]
+        public void AnR1PowerBelowItsThresholdIsRecordedAsAnOlpAlarm()
+        {
+            using (Device d = new Device())
+            {
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(1) is ModelOLP && ((ModelOLP)d.M.getDataBoard(1)).R1Value != null));
+                d.M.Record(1, 1, "", DateTime.Now);
+
+                d.Chassis.Set(1, "R1_P", "-35.00");
+
+                Assert.True(Device.WaitFor(() =>
+                {
+                    ConfigurationManager.RefreshSection("appSettings");
+                    int number;
+                    int.TryParse(ConfigurationManager.AppSettings["Number"], out number);
+                    for (int i = 1; i <= number && i <= 10; i++)
+                    {
+                        if (ConfigurationManager.AppSettings["Alarm" + i] == "OLP R1 generate power alarm") return true;
+                    }
+                    return false;
+                }));
+            }
+        }
+    }
+}
