@@ -470,6 +470,7 @@ namespace Simple_Simple_management_tool
                         {
                             ModelOPM edfa = new ModelOPM(MachineIP, SlotIndex);
                             htBoard.Add(SlotIndex, edfa);
+                            edfa.OnUpdateRecord += new ModelOPM.dgUpdateRecord(Record);
                         }
                         else
                         {

@@ -12,7 +12,7 @@ namespace Simple.Tests
         {
             using (Device d = new Device())
             {
-                Assert.True(Device.WaitFor(() => d.M.htBoard.Count == d.Chassis.Codes.Count));
+                Assert.True(Device.WaitFor(() => d.M.htBoard.Count == d.Chassis.Codes.Count && d.M.nmu.State != 3));
                 ModelNMU nmu = d.M.getDataNMU();
                 Assert.Equal(d.Chassis.Get(0, "SN"), nmu.SN);
                 Assert.Equal(d.Chassis.Get(0, "MSK"), nmu.NetMask);

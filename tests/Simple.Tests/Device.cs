@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -38,6 +39,14 @@ namespace Simple.Tests
                 Thread.Sleep(200);
             }
             return done();
+        }
+
+        //whether one of the ten alarm records that the Alarm panel reads holds the description
+        public static bool Recorded(string description)
+        {
+            for (int i = 1; i <= 10; i++)
+                if (ConfigurationManager.AppSettings["Alarm" + i] == description) return true;
+            return false;
         }
 
         public void Dispose()

@@ -1,4 +1,3 @@
-using System.Configuration;
 using Simple_Simple_management_tool;
 using Xunit;
 
@@ -39,16 +38,7 @@ namespace Simple.Tests
                 Assert.True(Device.WaitFor(() => OEO(d) != null && OEO(d).PowerInAlm3 == 1));
                 d.M.Record(1, 1, "", System.DateTime.Now);
                 d.Chassis.Set(Slot, "M03_RXPA", "0");
-                Assert.True(Device.WaitFor(() =>
-                {
-                    ConfigurationManager.RefreshSection("appSettings");
-                    int n;
-                    int.TryParse(ConfigurationManager.AppSettings["Number"], out n);
-                    for (int i = 1; i <= n; i++)
-                        if (ConfigurationManager.AppSettings["Alarm" + i] == "Optical module B1 of OEO generate input alarm")
-                            return true;
-                    return false;
-                }));
+                Assert.True(Device.WaitFor(() => Device.Recorded("Optical module B1 of OEO generate input alarm")));
                 Assert.Equal(0, OEO(d).PowerInAlm3);
                 Assert.Equal(2, OEO(d).State);
             }

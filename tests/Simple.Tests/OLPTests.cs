@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using Simple_Simple_management_tool;
 using Xunit;
 
@@ -46,17 +45,7 @@ namespace Simple.Tests
 
                 d.Chassis.Set(1, "R1_P", "-35.00");
 
-                Assert.True(Device.WaitFor(() =>
-                {
-                    ConfigurationManager.RefreshSection("appSettings");
-                    int number;
-                    int.TryParse(ConfigurationManager.AppSettings["Number"], out number);
-                    for (int i = 1; i <= number && i <= 10; i++)
-                    {
-                        if (ConfigurationManager.AppSettings["Alarm" + i] == "OLP R1 generate power alarm") return true;
-                    }
-                    return false;
-                }));
+                Assert.True(Device.WaitFor(() => Device.Recorded("OLP R1 generate power alarm")));
             }
         }
     }

@@ -42,5 +42,17 @@ namespace Simple.Tests
                     "1529.55/-12.00/30.5;1530.33/-7.25/22.0;1550.12/-10.50/25.3;1560.61/-15.10/18.4;"));
             }
         }
+
+        [Fact]
+        public void AnInputPowerAtOrBelowTheRxThresholdIsRecorded()
+        {
+            using (Device d = new Device())
+            {
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(10) is ModelOPM && ((ModelOPM)d.M.getDataBoard(10)).PowerIn != null));
+                d.M.Record(1, 1, "", System.DateTime.Now);
+                d.Chassis.Set(10, "INPUT", "-40.00");
+                Assert.True(Device.WaitFor(() => Device.Recorded("OPM input alarm")));
+            }
+        }
     }
 }

@@ -1,4 +1,3 @@
-using System.Configuration;
 using Simple_Simple_management_tool;
 using Xunit;
 
@@ -9,14 +8,6 @@ namespace Simple.Tests
         static ModelTAWG Tawg(Device d)
         {
             return d.M.htBoard.ContainsKey(8) ? d.M.htBoard[8] as ModelTAWG : null;
-        }
-
-        static bool Recorded(string description)
-        {
-            ConfigurationManager.RefreshSection("appSettings");
-            for (int i = 1; i <= 10; i++)
-                if (ConfigurationManager.AppSettings["Alarm" + i] == description) return true;
-            return false;
         }
 
         [Fact]
@@ -52,12 +43,12 @@ namespace Simple.Tests
 
                 d.Chassis.Set(8, "DTP", "75.0");
                 Assert.True(Device.WaitFor(() => t.StateTAWG == 118));
-                Assert.True(Device.WaitFor(() => Recorded("TAWG8 temperature alarm")));
+                Assert.True(Device.WaitFor(() => Device.Recorded("TAWG8 temperature alarm")));
                 Assert.Equal(2, t.State);
 
                 d.Chassis.Set(8, "DTP", "65.0");
                 Assert.True(Device.WaitFor(() => t.StateTAWG == 119));
-                Assert.True(Device.WaitFor(() => Recorded("TAWG8 temperature alarm recovery")));
+                Assert.True(Device.WaitFor(() => Device.Recorded("TAWG8 temperature alarm recovery")));
             }
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using Simple_Simple_management_tool;
 using Xunit;
 
@@ -50,19 +49,12 @@ namespace Simple.Tests
                     d.M.Record(1, i, "", DateTime.Now);
                 Assert.True(Device.WaitFor(() => d.M.getDataBoard(Slot) is ModelVOA && ((ModelVOA)d.M.getDataBoard(Slot)).Alarm2 == 1));
                 d.Chassis.Set(Slot, "ALARM", "1011");
-                Assert.True(Device.WaitFor(() => Recorded("VOA2 generate power alarm")));
-                Assert.False(Recorded("VOA1 generate power alarm"));
+                Assert.True(Device.WaitFor(() => Device.Recorded("VOA2 generate power alarm")));
+                Assert.False(Device.Recorded("VOA1 generate power alarm"));
                 d.Chassis.Set(Slot, "ALARM", "1111");
-                Assert.True(Device.WaitFor(() => Recorded("VOA2 generate power alarm recovery")));
+                Assert.True(Device.WaitFor(() => Device.Recorded("VOA2 generate power alarm recovery")));
             }
         }
 
-        static bool Recorded(string description)
-        {
-            ConfigurationManager.RefreshSection("appSettings");
-            for (int i = 1; i <= 10; i++)
-                if (ConfigurationManager.AppSettings["Alarm" + i] == description) return true;
-            return false;
-        }
     }
 }
