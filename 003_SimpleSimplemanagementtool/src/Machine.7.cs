@@ -43,6 +43,14 @@ namespace Simple_Simple_management_tool
                     // Split always returns at least one element, so arr[0] exists even for an
                     // empty reply, which then matches no case.
                     string[] arr = strOrder.Split('_');
+                    // "Mnn_TXk_CDR_v" and "Mnn_RXk_CDR_v", as _100G_xx_TXn_CDR_SetControl and
+                    // _100G_xx_RXn_CDR_SetControl send them, go to TXCDR[n, k] and RXCDR[n, k].
+                    if (arr.Length > 3 && arr[2] == "CDR" && arr[0].StartsWith("M") && arr[1].Length == 3)
+                    {
+                        int n = Convert.ToInt32(arr[0].Substring(1)), k = Convert.ToInt32(arr[1].Substring(2));
+                        if (arr[1].StartsWith("TX")) model.TXCDR[n, k] = Convert.ToInt16(arr[3]);
+                        if (arr[1].StartsWith("RX")) model.RXCDR[n, k] = Convert.ToInt16(arr[3]);
+                    }
                     // Case labels compare exactly and are case-sensitive. A key such as "sv", or "
                     // SV" with a leading space, falls through to default and sets nothing, but the
                     // alarm roll-up after the switch still runs.

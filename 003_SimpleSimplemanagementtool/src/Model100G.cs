@@ -100,7 +100,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical1 == 1)
                 {
-                    if ((PowerInAlm1 == 1 || PowerInAlm1 == null) && value == 0)
+                    if ((PowerInAlm1 == 0 || PowerInAlm1 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -118,7 +118,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerInAlm1 == 0 && value == 1 && PowerInAlm1 != null)
+                    if (PowerInAlm1 == 1 && value == 0 && PowerInAlm1 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -151,7 +151,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical2 == 1)
                 {
-                    if ((PowerInAlm2 == 1 || PowerInAlm2 == null) && value == 0)
+                    if ((PowerInAlm2 == 0 || PowerInAlm2 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -169,7 +169,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerInAlm2 == 0 && value == 1 && PowerInAlm2 != null)
+                    if (PowerInAlm2 == 1 && value == 0 && PowerInAlm2 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -202,7 +202,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical3 == 1)
                 {
-                    if ((PowerInAlm3 == 1 || PowerInAlm3 == null) && value == 0)
+                    if ((PowerInAlm3 == 0 || PowerInAlm3 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -220,7 +220,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerInAlm3 == 0 && value == 1 && PowerInAlm3 != null)
+                    if (PowerInAlm3 == 1 && value == 0 && PowerInAlm3 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -253,7 +253,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical4 == 1)
                 {
-                    if ((PowerInAlm4 == 1 || PowerInAlm4 == null) && value == 0)
+                    if ((PowerInAlm4 == 0 || PowerInAlm4 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -271,7 +271,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerInAlm4 == 0 && value == 1 && PowerInAlm4 != null)
+                    if (PowerInAlm4 == 1 && value == 0 && PowerInAlm4 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -304,7 +304,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical1 == 1)
                 {
-                    if ((PowerOutAlm1 == 1 || PowerOutAlm1 == null) && value == 0)
+                    if ((PowerOutAlm1 == 0 || PowerOutAlm1 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -322,7 +322,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerOutAlm1 == 0 && value == 1 && PowerOutAlm1 != null)
+                    if (PowerOutAlm1 == 1 && value == 0 && PowerOutAlm1 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -355,7 +355,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical2 == 1)
                 {
-                    if ((PowerOutAlm2 == 1 || PowerOutAlm2 == null) && value == 0)
+                    if ((PowerOutAlm2 == 0 || PowerOutAlm2 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -373,7 +373,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerOutAlm2 == 0 && value == 1 && PowerOutAlm2 != null)
+                    if (PowerOutAlm2 == 1 && value == 0 && PowerOutAlm2 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -406,7 +406,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical3 == 1)
                 {
-                    if ((PowerOutAlm3 == 1 || PowerOutAlm3 == null) && value == 0)
+                    if ((PowerOutAlm3 == 0 || PowerOutAlm3 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -424,7 +424,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerOutAlm3 == 0 && value == 1 && PowerOutAlm3 != null)
+                    if (PowerOutAlm3 == 1 && value == 0 && PowerOutAlm3 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -457,7 +457,7 @@ namespace Simple_Simple_management_tool
             {
                 if (hasoptical4 == 1)
                 {
-                    if ((PowerOutAlm4 == 1 || PowerOutAlm4 == null) && value == 0)
+                    if ((PowerOutAlm4 == 0 || PowerOutAlm4 == null) && value == 1)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -475,7 +475,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    if (PowerOutAlm4 == 0 && value == 1 && PowerOutAlm4 != null)
+                    if (PowerOutAlm4 == 1 && value == 0 && PowerOutAlm4 != null)
                     {
                         Int32.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -569,6 +569,8 @@ namespace Simple_Simple_management_tool
         public int? C42 = null;
         public int? C43 = null;
         public int? C44 = null;
+        public int?[,] TXCDR = new int?[5, 5]; //[模块号,通道号]的TX CDR控制,见DataDictionary.enum100G光模块CDR控制
+        public int?[,] RXCDR = new int?[5, 5]; //[模块号,通道号]的RX CDR控制
         public int? PA11 = null;
         public int? PA12 = null;
         public int? PA13 = null;
