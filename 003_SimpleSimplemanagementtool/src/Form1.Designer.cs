@@ -33,6 +33,7 @@ namespace Simple_Simple_management_tool
             this.btnConnect = new System.Windows.Forms.Button();
             this.btnDisconnect = new System.Windows.Forms.Button();
             this.panelAlarm = new System.Windows.Forms.Panel();
+            this.panelNNMU = new System.Windows.Forms.Panel();
             this.groupNMU = new System.Windows.Forms.GroupBox();
             this.lblNMUIP = new System.Windows.Forms.Label();
             this.txtNMUIP = new System.Windows.Forms.TextBox();
@@ -160,6 +161,13 @@ namespace Simple_Simple_management_tool
             this.panelAlarm.Name = "panelAlarm";
             this.panelAlarm.Size = new System.Drawing.Size(305, 403);
             this.panelAlarm.TabIndex = 6;
+            // 
+            // panelNNMU
+            // 
+            this.panelNNMU.Location = new System.Drawing.Point(771, 12);
+            this.panelNNMU.Name = "panelNNMU";
+            this.panelNNMU.Size = new System.Drawing.Size(447, 180);
+            this.panelNNMU.TabIndex = 8;
             // 
             // groupNMU
             // 
@@ -463,9 +471,10 @@ namespace Simple_Simple_management_tool
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(771, 477);
+            this.ClientSize = new System.Drawing.Size(1230, 477);
             this.Controls.Add(this.groupConnect);
             this.Controls.Add(this.panelAlarm);
+            this.Controls.Add(this.panelNNMU);
             this.Controls.Add(this.groupNMU);
             this.Name = "Form1";
             this.Text = "Simple management tool";
@@ -491,6 +500,7 @@ namespace Simple_Simple_management_tool
         private System.Windows.Forms.Button btnConnect;
         private System.Windows.Forms.Button btnDisconnect;
         private System.Windows.Forms.Panel panelAlarm;
+        private System.Windows.Forms.Panel panelNNMU;
         private System.Windows.Forms.GroupBox groupNMU;
         private System.Windows.Forms.Label lblNMUIP;
         private System.Windows.Forms.TextBox txtNMUIP;

@@ -12,6 +12,7 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public static Machine m;
         private Alarm alarm;
+        private NNMU nnmu;
         private Thread tMonitor;
         public delegate void dgShowMonitor();
 
@@ -22,6 +23,10 @@ namespace Simple_Simple_management_tool
             alarm.Dock = DockStyle.Fill;
             panelAlarm.Controls.Add(alarm);
             alarm.Show();
+            nnmu = new NNMU();
+            nnmu.Dock = DockStyle.Fill;
+            panelNNMU.Controls.Add(nnmu);
+            nnmu.Show();
             cmbSetTrapIP.Items.AddRange(new CommonFunc().GetHostIP().ToArray());
         }
 
