@@ -152,7 +152,7 @@ namespace Simple_Simple_management_tool
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -177,7 +177,7 @@ namespace Simple_Simple_management_tool
 
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -197,7 +197,7 @@ namespace Simple_Simple_management_tool
                     else if (State_R1 == 52)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -226,7 +226,7 @@ namespace Simple_Simple_management_tool
                     if (State_R1 == 52)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -244,7 +244,7 @@ namespace Simple_Simple_management_tool
                     else if (State_R1 == 55)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -320,7 +320,7 @@ namespace Simple_Simple_management_tool
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -345,7 +345,7 @@ namespace Simple_Simple_management_tool
 
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -366,7 +366,7 @@ namespace Simple_Simple_management_tool
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -395,7 +395,7 @@ namespace Simple_Simple_management_tool
                     if (State_R2 == 53)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -413,7 +413,7 @@ namespace Simple_Simple_management_tool
                     else if (State_R2 == 56)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -472,7 +472,7 @@ namespace Simple_Simple_management_tool
                     else
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -499,7 +499,7 @@ namespace Simple_Simple_management_tool
                     else
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {

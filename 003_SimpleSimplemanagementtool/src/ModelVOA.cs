@@ -83,10 +83,10 @@ namespace Simple_Simple_management_tool
                         // read here, so two transitions with no outside change to it get the same
                         // record number.
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        // Record numbers wrap. Number 4 gives record 5, Number 10 gives 11, and
-                        // Number 11 or more gives 1, so records run from 1 to 11. A negative
+                        // Record numbers wrap. Number 4 gives record 5, and Number 10 or more
+                        // gives 1, so records run from 1 to 10 as Record keeps them. A negative
                         // Number such as -3 gives -2.
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -113,7 +113,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA1 == 169)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -213,7 +213,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA2 != 170)//原来不是告警
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -235,7 +235,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA2 == 170)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -319,7 +319,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA3 != 171)//原来不是告警
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -341,7 +341,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA3 == 171)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -421,7 +421,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA4 != 172)//原来不是告警
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -443,7 +443,7 @@ namespace Simple_Simple_management_tool
                     if (StateVOA4 == 172)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 11)
+                        if (number >= 10)
                         {
                             if (OnUpdateRecord != null)
                             {

@@ -56,5 +56,19 @@ namespace Simple.Tests
             }
         }
 
+        [Fact]
+        public void AnAlarmAfterTheTenthRecordTakesTheFirstAgain()
+        {
+            using (Device d = new Device())
+            {
+                //the stand-in's EDFA alarm comes first, so that Number stays ours
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(2) is ModelEDFA && ((ModelEDFA)d.M.getDataBoard(2)).State_PowerIn == 15
+                    && d.M.getDataBoard(Slot) is ModelVOA && ((ModelVOA)d.M.getDataBoard(Slot)).Alarm2 == 1));
+                d.M.Record(1, 1, "", DateTime.Now);
+                d.M.Record(0, 10, "tenth", DateTime.Now);
+                d.Chassis.Set(Slot, "ALARM", "1011");
+                Assert.True(Device.WaitFor(() => System.Configuration.ConfigurationManager.AppSettings["Alarm1"] == "VOA2 generate power alarm"));
+            }
+        }
     }
 }
