@@ -25,6 +25,8 @@ namespace Simple.Tests
             Server = new Server(Chassis, 0);
             Server.Start();
             M = new Machine("127.0.0.1", Server.Port);
+            //each test starts with no alarm record left by another
+            for (int i = 1; i <= 10; i++) M.Record(1, i, "", DateTime.Now);
             Machine.Passwd = password;
             Form1.m = M;
             M.Start();

@@ -45,8 +45,6 @@ namespace Simple.Tests
         {
             using (Device d = new Device())
             {
-                for (int i = 1; i <= 10; i++)
-                    d.M.Record(1, i, "", DateTime.Now);
                 Assert.True(Device.WaitFor(() => d.M.getDataBoard(Slot) is ModelVOA && ((ModelVOA)d.M.getDataBoard(Slot)).Alarm2 == 1));
                 d.Chassis.Set(Slot, "ALARM", "1011");
                 Assert.True(Device.WaitFor(() => Device.Recorded("VOA2 generate power alarm")));
