@@ -296,24 +296,15 @@ namespace Simple_Simple_management_tool
             int[] tag = (int[])((Button)sender).Tag;
             int i = tag[0], k = tag[1];
             DataDictionary.enum100G光模块发光控制 control;
-            if (Enum.TryParse(发光控制值[i, k].Text, out control))
+            if (SettingInput.Confirm(Enum.TryParse(发光控制值[i, k].Text, out control), 发光控制值[i, k], 模块[i] + " TX" + (k + 1) + " emit control"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change " + 模块[i] + " TX" + (k + 1) + " emit control?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    Func<int, int, int, int>[,] SetControl = {
-                        { m._100G_A1_TX1_SetControl, m._100G_A1_TX2_SetControl, m._100G_A1_TX3_SetControl, m._100G_A1_TX4_SetControl },
-                        { m._100G_A2_TX1_SetControl, m._100G_A2_TX2_SetControl, m._100G_A2_TX3_SetControl, m._100G_A2_TX4_SetControl },
-                        { m._100G_B1_TX1_SetControl, m._100G_B1_TX2_SetControl, m._100G_B1_TX3_SetControl, m._100G_B1_TX4_SetControl },
-                        { m._100G_B2_TX1_SetControl, m._100G_B2_TX2_SetControl, m._100G_B2_TX3_SetControl, m._100G_B2_TX4_SetControl } };
-                    SetControl[i, k](SlotIndex, (int)control, (int)模块[i]);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                发光控制值[i, k].Focus();
+                Machine m = (Machine)Form1.m;
+                Func<int, int, int, int>[,] SetControl = {
+                    { m._100G_A1_TX1_SetControl, m._100G_A1_TX2_SetControl, m._100G_A1_TX3_SetControl, m._100G_A1_TX4_SetControl },
+                    { m._100G_A2_TX1_SetControl, m._100G_A2_TX2_SetControl, m._100G_A2_TX3_SetControl, m._100G_A2_TX4_SetControl },
+                    { m._100G_B1_TX1_SetControl, m._100G_B1_TX2_SetControl, m._100G_B1_TX3_SetControl, m._100G_B1_TX4_SetControl },
+                    { m._100G_B2_TX1_SetControl, m._100G_B2_TX2_SetControl, m._100G_B2_TX3_SetControl, m._100G_B2_TX4_SetControl } };
+                SetControl[i, k](SlotIndex, (int)control, (int)模块[i]);
             }
         }
 
@@ -322,24 +313,15 @@ namespace Simple_Simple_management_tool
             int[] tag = (int[])((Button)sender).Tag;
             int i = tag[0], k = tag[1];
             DataDictionary.enum100G光模块CDR控制 control;
-            if (Enum.TryParse(TXCDR控制值[i, k].Text, out control))
+            if (SettingInput.Confirm(Enum.TryParse(TXCDR控制值[i, k].Text, out control), TXCDR控制值[i, k], 模块[i] + " TX" + (k + 1) + " CDR control"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change " + 模块[i] + " TX" + (k + 1) + " CDR control?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    Func<int, int, int, int>[,] SetControl = {
-                        { m._100G_A1_TX1_CDR_SetControl, m._100G_A1_TX2_CDR_SetControl, m._100G_A1_TX3_CDR_SetControl, m._100G_A1_TX4_CDR_SetControl },
-                        { m._100G_A2_TX1_CDR_SetControl, m._100G_A2_TX2_CDR_SetControl, m._100G_A2_TX3_CDR_SetControl, m._100G_A2_TX4_CDR_SetControl },
-                        { m._100G_B1_TX1_CDR_SetControl, m._100G_B1_TX2_CDR_SetControl, m._100G_B1_TX3_CDR_SetControl, m._100G_B1_TX4_CDR_SetControl },
-                        { m._100G_B2_TX1_CDR_SetControl, m._100G_B2_TX2_CDR_SetControl, m._100G_B2_TX3_CDR_SetControl, m._100G_B2_TX4_CDR_SetControl } };
-                    SetControl[i, k](SlotIndex, (int)control, (int)模块[i]);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                TXCDR控制值[i, k].Focus();
+                Machine m = (Machine)Form1.m;
+                Func<int, int, int, int>[,] SetControl = {
+                    { m._100G_A1_TX1_CDR_SetControl, m._100G_A1_TX2_CDR_SetControl, m._100G_A1_TX3_CDR_SetControl, m._100G_A1_TX4_CDR_SetControl },
+                    { m._100G_A2_TX1_CDR_SetControl, m._100G_A2_TX2_CDR_SetControl, m._100G_A2_TX3_CDR_SetControl, m._100G_A2_TX4_CDR_SetControl },
+                    { m._100G_B1_TX1_CDR_SetControl, m._100G_B1_TX2_CDR_SetControl, m._100G_B1_TX3_CDR_SetControl, m._100G_B1_TX4_CDR_SetControl },
+                    { m._100G_B2_TX1_CDR_SetControl, m._100G_B2_TX2_CDR_SetControl, m._100G_B2_TX3_CDR_SetControl, m._100G_B2_TX4_CDR_SetControl } };
+                SetControl[i, k](SlotIndex, (int)control, (int)模块[i]);
             }
         }
 
@@ -348,24 +330,15 @@ namespace Simple_Simple_management_tool
             int[] tag = (int[])((Button)sender).Tag;
             int i = tag[0], k = tag[1];
             DataDictionary.enum100G光模块CDR控制 control;
-            if (Enum.TryParse(RXCDR控制值[i, k].Text, out control))
+            if (SettingInput.Confirm(Enum.TryParse(RXCDR控制值[i, k].Text, out control), RXCDR控制值[i, k], 模块[i] + " RX" + (k + 1) + " CDR control"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change " + 模块[i] + " RX" + (k + 1) + " CDR control?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    Func<int, int, int, int>[,] SetControl = {
-                        { m._100G_A1_RX1_CDR_SetControl, m._100G_A1_RX2_CDR_SetControl, m._100G_A1_RX3_CDR_SetControl, m._100G_A1_RX4_CDR_SetControl },
-                        { m._100G_A2_RX1_CDR_SetControl, m._100G_A2_RX2_CDR_SetControl, m._100G_A2_RX3_CDR_SetControl, m._100G_A2_RX4_CDR_SetControl },
-                        { m._100G_B1_RX1_CDR_SetControl, m._100G_B1_RX2_CDR_SetControl, m._100G_B1_RX3_CDR_SetControl, m._100G_B1_RX4_CDR_SetControl },
-                        { m._100G_B2_RX1_CDR_SetControl, m._100G_B2_RX2_CDR_SetControl, m._100G_B2_RX3_CDR_SetControl, m._100G_B2_RX4_CDR_SetControl } };
-                    SetControl[i, k](SlotIndex, (int)control, (int)模块[i]);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                RXCDR控制值[i, k].Focus();
+                Machine m = (Machine)Form1.m;
+                Func<int, int, int, int>[,] SetControl = {
+                    { m._100G_A1_RX1_CDR_SetControl, m._100G_A1_RX2_CDR_SetControl, m._100G_A1_RX3_CDR_SetControl, m._100G_A1_RX4_CDR_SetControl },
+                    { m._100G_A2_RX1_CDR_SetControl, m._100G_A2_RX2_CDR_SetControl, m._100G_A2_RX3_CDR_SetControl, m._100G_A2_RX4_CDR_SetControl },
+                    { m._100G_B1_RX1_CDR_SetControl, m._100G_B1_RX2_CDR_SetControl, m._100G_B1_RX3_CDR_SetControl, m._100G_B1_RX4_CDR_SetControl },
+                    { m._100G_B2_RX1_CDR_SetControl, m._100G_B2_RX2_CDR_SetControl, m._100G_B2_RX3_CDR_SetControl, m._100G_B2_RX4_CDR_SetControl } };
+                SetControl[i, k](SlotIndex, (int)control, (int)模块[i]);
             }
         }
 
@@ -373,20 +346,11 @@ namespace Simple_Simple_management_tool
         {
             int i = ((int[])((Button)sender).Tag)[0];
             DataDictionary.enum100G光模块工作模式 mode;
-            if (Enum.TryParse(工作模式值[i].Text, out mode))
+            if (SettingInput.Confirm(Enum.TryParse(工作模式值[i].Text, out mode), 工作模式值[i], 模块[i] + " work mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change " + 模块[i] + " work mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    Func<int, int, int, int>[] SetWorkMode = { m._100G_A1_SetWorkMode, m._100G_A2_SetWorkMode, m._100G_B1_SetWorkMode, m._100G_B2_SetWorkMode };
-                    SetWorkMode[i](SlotIndex, (int)mode, (int)模块[i]);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                工作模式值[i].Focus();
+                Machine m = (Machine)Form1.m;
+                Func<int, int, int, int>[] SetWorkMode = { m._100G_A1_SetWorkMode, m._100G_A2_SetWorkMode, m._100G_B1_SetWorkMode, m._100G_B2_SetWorkMode };
+                SetWorkMode[i](SlotIndex, (int)mode, (int)模块[i]);
             }
         }
     }

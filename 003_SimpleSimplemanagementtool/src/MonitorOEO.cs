@@ -191,20 +191,11 @@ namespace Simple_Simple_management_tool
         {
             int modelnum = 0;
             decimal rxa = 0;
-            if (int.TryParse(模块选择.Text, out modelnum) && decimal.TryParse(RXA值.Text, out rxa))
+            bool legal = int.TryParse(模块选择.Text, out modelnum) && decimal.TryParse(RXA值.Text, out rxa);
+            if (SettingInput.Confirm(legal, RXA值, "RXA of module " + modelnum.ToString()))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change RXA of module " + modelnum.ToString() + "?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OEOSetRXA(SlotIndex, rxa, modelnum);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                RXA值.Text = "";
-                RXA值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OEOSetRXA(SlotIndex, rxa, modelnum);
             }
         }
     }

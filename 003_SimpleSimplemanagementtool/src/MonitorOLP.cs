@@ -133,215 +133,108 @@ namespace Simple_Simple_management_tool
 
         private void 工作模式设置_Click(object sender, EventArgs e)
         {
-            if (工作模式设置值.SelectedIndex >= 0)
+            if (SettingInput.Confirm(工作模式设置值.SelectedIndex >= 0, 工作模式设置值, "work mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change work mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetWorkModel(SlotIndex, 工作模式设置值.SelectedIndex + 1);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                工作模式设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetWorkModel(SlotIndex, 工作模式设置值.SelectedIndex + 1);
             }
         }
 
         private void 工作路由设置_Click(object sender, EventArgs e)
         {
-            if (工作路由设置值.SelectedIndex >= 0)
+            if (SettingInput.Confirm(工作路由设置值.SelectedIndex >= 0, 工作路由设置值, "work line"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change work line?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetWorkLine(SlotIndex, 工作路由设置值.SelectedIndex + 1);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                工作路由设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetWorkLine(SlotIndex, 工作路由设置值.SelectedIndex + 1);
             }
         }
 
         private void R1切换门限设置_Click(object sender, EventArgs e)
         {
             decimal value = 0;
-            if (decimal.TryParse(R1切换门限设置值.Text, out value))
+            if (SettingInput.Confirm(decimal.TryParse(R1切换门限设置值.Text, out value), R1切换门限设置值, "R1 switch threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change R1 switch threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetR1Change(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                R1切换门限设置值.Text = "";
-                R1切换门限设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetR1Change(SlotIndex, value);
             }
         }
 
         private void R2切换门限设置_Click(object sender, EventArgs e)
         {
             decimal value = 0;
-            if (decimal.TryParse(R2切换门限设置值.Text, out value))
+            if (SettingInput.Confirm(decimal.TryParse(R2切换门限设置值.Text, out value), R2切换门限设置值, "R2 switch threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change R2 switch threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetR2Change(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                R2切换门限设置值.Text = "";
-                R2切换门限设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetR2Change(SlotIndex, value);
             }
         }
 
         private void R1告警门限设置_Click(object sender, EventArgs e)
         {
             decimal value = 0;
-            if (decimal.TryParse(R1告警门限设置值.Text, out value))
+            if (SettingInput.Confirm(decimal.TryParse(R1告警门限设置值.Text, out value), R1告警门限设置值, "R1 alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change R1 alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetR1Alarm(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                R1告警门限设置值.Text = "";
-                R1告警门限设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetR1Alarm(SlotIndex, value);
             }
         }
 
         private void R2告警门限设置_Click(object sender, EventArgs e)
         {
             decimal value = 0;
-            if (decimal.TryParse(R2告警门限设置值.Text, out value))
+            if (SettingInput.Confirm(decimal.TryParse(R2告警门限设置值.Text, out value), R2告警门限设置值, "R2 alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change R2 alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetR2Alarm(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                R2告警门限设置值.Text = "";
-                R2告警门限设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetR2Alarm(SlotIndex, value);
             }
         }
 
         private void TX告警门限设置_Click(object sender, EventArgs e)
         {
             decimal value = 0;
-            if (decimal.TryParse(TX告警门限设置值.Text, out value))
+            if (SettingInput.Confirm(decimal.TryParse(TX告警门限设置值.Text, out value), TX告警门限设置值, "TX alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change TX alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetTXAlarm(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                TX告警门限设置值.Text = "";
-                TX告警门限设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetTXAlarm(SlotIndex, value);
             }
         }
 
         private void 回切模式设置_Click(object sender, EventArgs e)
         {
-            if (回切模式设置值.SelectedIndex >= 0)
+            if (SettingInput.Confirm(回切模式设置值.SelectedIndex >= 0, 回切模式设置值, "change-back mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change change-back mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetChangeBackModel(SlotIndex, 回切模式设置值.SelectedIndex);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                回切模式设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetChangeBackModel(SlotIndex, 回切模式设置值.SelectedIndex);
             }
         }
 
         private void 回切延时设置_Click(object sender, EventArgs e)
         {
             int value = 0;
-            if (int.TryParse(回切延时设置值.Text, out value))
+            if (SettingInput.Confirm(int.TryParse(回切延时设置值.Text, out value), 回切延时设置值, "change-back delay"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change change-back delay?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetChangeBackDelay(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                回切延时设置值.Text = "";
-                回切延时设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetChangeBackDelay(SlotIndex, value);
             }
         }
 
         private void 切换延时设置_Click(object sender, EventArgs e)
         {
             int value = 0;
-            if (int.TryParse(切换延时设置值.Text, out value))
+            if (SettingInput.Confirm(int.TryParse(切换延时设置值.Text, out value), 切换延时设置值, "switch delay"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change switch delay?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetChageDelay(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                切换延时设置值.Text = "";
-                切换延时设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetChageDelay(SlotIndex, value);
             }
         }
 
         private void 手动转自动时间设置_Click(object sender, EventArgs e)
         {
             int value = 0;
-            if (int.TryParse(手动转自动时间设置值.Text, out value))
+            if (SettingInput.Confirm(int.TryParse(手动转自动时间设置值.Text, out value), 手动转自动时间设置值, "manual-to-auto time"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change manual-to-auto time?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OLPSetHandToAutoTime(SlotIndex, value);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                手动转自动时间设置值.Text = "";
-                手动转自动时间设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OLPSetHandToAutoTime(SlotIndex, value);
             }
         }
 

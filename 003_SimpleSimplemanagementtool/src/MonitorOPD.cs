@@ -82,21 +82,11 @@ namespace Simple_Simple_management_tool
         private void 波长设置_Click(object sender, EventArgs e)
         {
             int w = 0;
-            if (int.TryParse(波长设置值.Text, out w))
+            int channel = 通道选择.SelectedIndex + 1;
+            if (SettingInput.Confirm(int.TryParse(波长设置值.Text, out w), 波长设置值, "channel " + channel + " wavelength"))
             {
-                int channel = 通道选择.SelectedIndex + 1;
-                DialogResult dr = MessageBox.Show("Are you sure you want to change channel " + channel + " wavelength?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OPD_W_SetControl(SlotIndex, w, channel);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                波长设置值.Text = "";
-                波长设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OPD_W_SetControl(SlotIndex, w, channel);
             }
         }
     }

@@ -79,20 +79,10 @@ namespace Simple_Simple_management_tool
         private void 接收门限设置_Click(object sender, EventArgs e)
         {
             decimal rx = 0;
-            if (decimal.TryParse(接收门限设置值.Text, out rx))
+            if (SettingInput.Confirm(decimal.TryParse(接收门限设置值.Text, out rx), 接收门限设置值, "RX threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change RX threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.OPMRX(SlotIndex, rx);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                接收门限设置值.Text = "";
-                接收门限设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.OPMRX(SlotIndex, rx);
             }
         }
     }

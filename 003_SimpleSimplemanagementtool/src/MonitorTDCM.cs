@@ -81,39 +81,19 @@ namespace Simple_Simple_management_tool
         private void 色散调节_Click(object sender, EventArgs e)
         {
             int sds = 0;
-            if (int.TryParse(色散调节值.Text, out sds))
+            if (SettingInput.Confirm(int.TryParse(色散调节值.Text, out sds), 色散调节值, "dispersion"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change dispersion?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.TDCMSDS(SlotIndex, sds);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                色散调节值.Text = "";
-                色散调节值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.TDCMSDS(SlotIndex, sds);
             }
         }
         private void 通道调节_Click(object sender, EventArgs e)
         {
             decimal sch = 0;
-            if (decimal.TryParse(通道调节值.Text, out sch))
+            if (SettingInput.Confirm(decimal.TryParse(通道调节值.Text, out sch), 通道调节值, "channel"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change channel?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.TDCMSCH(SlotIndex, sch);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                通道调节值.Text = "";
-                通道调节值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.TDCMSCH(SlotIndex, sch);
             }
         }
     }

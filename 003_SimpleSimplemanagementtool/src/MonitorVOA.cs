@@ -92,6 +92,15 @@ namespace Simple_Simple_management_tool
                 return "Mode 2";
             return mode.ToString();
         }
+        //"Mode 1"/"Mode 2" 对应的工作模式值，其它为-1
+        private int WorkModeValue(string text)
+        {
+            if (text == "Mode 1")
+                return (int)DataDictionary.enumVOA工作模式.模式1;
+            else if (text == "Mode 2")
+                return (int)DataDictionary.enumVOA工作模式.模式2;
+            return -1;
+        }
         //告警位 0 告警，其它为正常
         private string AlarmText(decimal? alarm)
         {
@@ -104,317 +113,145 @@ namespace Simple_Simple_management_tool
         private void 功率调节1_Click(object sender, EventArgs e)
         {
             decimal power = 0;
-            if (decimal.TryParse(功率调节值1.Text, out power))
+            if (SettingInput.Confirm(decimal.TryParse(功率调节值1.Text, out power), 功率调节值1, "VOA1 output power"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA1 output power?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA1Power(SlotIndex, power);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                功率调节值1.Text = "";
-                功率调节值1.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA1Power(SlotIndex, power);
             }
         }
         private void 衰减调节1_Click(object sender, EventArgs e)
         {
             decimal attn = 0;
-            if (decimal.TryParse(衰减调节值1.Text, out attn))
+            if (SettingInput.Confirm(decimal.TryParse(衰减调节值1.Text, out attn), 衰减调节值1, "VOA1 attenuation"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA1 attenuation?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA1Attn(SlotIndex, attn);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                衰减调节值1.Text = "";
-                衰减调节值1.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA1Attn(SlotIndex, attn);
             }
         }
         private void 门限调节1_Click(object sender, EventArgs e)
         {
             decimal alarm = 0;
-            if (decimal.TryParse(门限调节值1.Text, out alarm))
+            if (SettingInput.Confirm(decimal.TryParse(门限调节值1.Text, out alarm), 门限调节值1, "VOA1 alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA1 alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA1Alarm(SlotIndex, alarm);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                门限调节值1.Text = "";
-                门限调节值1.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA1Alarm(SlotIndex, alarm);
             }
         }
         private void 模式调节1_Click(object sender, EventArgs e)
         {
-            int mode = -1;
-            if (模式调节值1.Text == "Mode 1")
-                mode = (int)DataDictionary.enumVOA工作模式.模式1;
-            else if (模式调节值1.Text == "Mode 2")
-                mode = (int)DataDictionary.enumVOA工作模式.模式2;
-            if (mode >= 0)
+            int mode = WorkModeValue(模式调节值1.Text);
+            if (SettingInput.Confirm(mode >= 0, 模式调节值1, "VOA1 work mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA1 work mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA1WorkMode(SlotIndex, mode);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                模式调节值1.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA1WorkMode(SlotIndex, mode);
             }
         }
         private void 功率调节2_Click(object sender, EventArgs e)
         {
             decimal power = 0;
-            if (decimal.TryParse(功率调节值2.Text, out power))
+            if (SettingInput.Confirm(decimal.TryParse(功率调节值2.Text, out power), 功率调节值2, "VOA2 output power"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA2 output power?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA2Power(SlotIndex, power);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                功率调节值2.Text = "";
-                功率调节值2.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA2Power(SlotIndex, power);
             }
         }
         private void 衰减调节2_Click(object sender, EventArgs e)
         {
             decimal attn = 0;
-            if (decimal.TryParse(衰减调节值2.Text, out attn))
+            if (SettingInput.Confirm(decimal.TryParse(衰减调节值2.Text, out attn), 衰减调节值2, "VOA2 attenuation"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA2 attenuation?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA2Attn(SlotIndex, attn);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                衰减调节值2.Text = "";
-                衰减调节值2.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA2Attn(SlotIndex, attn);
             }
         }
         private void 门限调节2_Click(object sender, EventArgs e)
         {
             decimal alarm = 0;
-            if (decimal.TryParse(门限调节值2.Text, out alarm))
+            if (SettingInput.Confirm(decimal.TryParse(门限调节值2.Text, out alarm), 门限调节值2, "VOA2 alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA2 alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA2Alarm(SlotIndex, alarm);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                门限调节值2.Text = "";
-                门限调节值2.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA2Alarm(SlotIndex, alarm);
             }
         }
         private void 模式调节2_Click(object sender, EventArgs e)
         {
-            int mode = -1;
-            if (模式调节值2.Text == "Mode 1")
-                mode = (int)DataDictionary.enumVOA工作模式.模式1;
-            else if (模式调节值2.Text == "Mode 2")
-                mode = (int)DataDictionary.enumVOA工作模式.模式2;
-            if (mode >= 0)
+            int mode = WorkModeValue(模式调节值2.Text);
+            if (SettingInput.Confirm(mode >= 0, 模式调节值2, "VOA2 work mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA2 work mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA2WorkMode(SlotIndex, mode);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                模式调节值2.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA2WorkMode(SlotIndex, mode);
             }
         }
         private void 功率调节3_Click(object sender, EventArgs e)
         {
             decimal power = 0;
-            if (decimal.TryParse(功率调节值3.Text, out power))
+            if (SettingInput.Confirm(decimal.TryParse(功率调节值3.Text, out power), 功率调节值3, "VOA3 output power"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA3 output power?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA3Power(SlotIndex, power);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                功率调节值3.Text = "";
-                功率调节值3.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA3Power(SlotIndex, power);
             }
         }
         private void 衰减调节3_Click(object sender, EventArgs e)
         {
             decimal attn = 0;
-            if (decimal.TryParse(衰减调节值3.Text, out attn))
+            if (SettingInput.Confirm(decimal.TryParse(衰减调节值3.Text, out attn), 衰减调节值3, "VOA3 attenuation"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA3 attenuation?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA3Attn(SlotIndex, attn);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                衰减调节值3.Text = "";
-                衰减调节值3.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA3Attn(SlotIndex, attn);
             }
         }
         private void 门限调节3_Click(object sender, EventArgs e)
         {
             decimal alarm = 0;
-            if (decimal.TryParse(门限调节值3.Text, out alarm))
+            if (SettingInput.Confirm(decimal.TryParse(门限调节值3.Text, out alarm), 门限调节值3, "VOA3 alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA3 alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA3Alarm(SlotIndex, alarm);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                门限调节值3.Text = "";
-                门限调节值3.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA3Alarm(SlotIndex, alarm);
             }
         }
         private void 模式调节3_Click(object sender, EventArgs e)
         {
-            int mode = -1;
-            if (模式调节值3.Text == "Mode 1")
-                mode = (int)DataDictionary.enumVOA工作模式.模式1;
-            else if (模式调节值3.Text == "Mode 2")
-                mode = (int)DataDictionary.enumVOA工作模式.模式2;
-            if (mode >= 0)
+            int mode = WorkModeValue(模式调节值3.Text);
+            if (SettingInput.Confirm(mode >= 0, 模式调节值3, "VOA3 work mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA3 work mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA3WorkMode(SlotIndex, mode);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                模式调节值3.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA3WorkMode(SlotIndex, mode);
             }
         }
         private void 功率调节4_Click(object sender, EventArgs e)
         {
             decimal power = 0;
-            if (decimal.TryParse(功率调节值4.Text, out power))
+            if (SettingInput.Confirm(decimal.TryParse(功率调节值4.Text, out power), 功率调节值4, "VOA4 output power"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA4 output power?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA4Power(SlotIndex, power);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                功率调节值4.Text = "";
-                功率调节值4.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA4Power(SlotIndex, power);
             }
         }
         private void 衰减调节4_Click(object sender, EventArgs e)
         {
             decimal attn = 0;
-            if (decimal.TryParse(衰减调节值4.Text, out attn))
+            if (SettingInput.Confirm(decimal.TryParse(衰减调节值4.Text, out attn), 衰减调节值4, "VOA4 attenuation"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA4 attenuation?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA4Attn(SlotIndex, attn);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                衰减调节值4.Text = "";
-                衰减调节值4.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA4Attn(SlotIndex, attn);
             }
         }
         private void 门限调节4_Click(object sender, EventArgs e)
         {
             decimal alarm = 0;
-            if (decimal.TryParse(门限调节值4.Text, out alarm))
+            if (SettingInput.Confirm(decimal.TryParse(门限调节值4.Text, out alarm), 门限调节值4, "VOA4 alarm threshold"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA4 alarm threshold?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA4Alarm(SlotIndex, alarm);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                门限调节值4.Text = "";
-                门限调节值4.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA4Alarm(SlotIndex, alarm);
             }
         }
         private void 模式调节4_Click(object sender, EventArgs e)
         {
-            int mode = -1;
-            if (模式调节值4.Text == "Mode 1")
-                mode = (int)DataDictionary.enumVOA工作模式.模式1;
-            else if (模式调节值4.Text == "Mode 2")
-                mode = (int)DataDictionary.enumVOA工作模式.模式2;
-            if (mode >= 0)
+            int mode = WorkModeValue(模式调节值4.Text);
+            if (SettingInput.Confirm(mode >= 0, 模式调节值4, "VOA4 work mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change VOA4 work mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.SetVOA4WorkMode(SlotIndex, mode);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                模式调节值4.Focus();
+                Machine m = (Machine)Form1.m;
+                m.SetVOA4WorkMode(SlotIndex, mode);
             }
         }
     }

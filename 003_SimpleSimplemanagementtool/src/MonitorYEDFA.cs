@@ -105,75 +105,37 @@ namespace Simple_Simple_management_tool
         private void 静音设置_Click(object sender, EventArgs e)
         {
             int mute = 0;
-            if (int.TryParse(静音设置值.Text, out mute))
+            if (SettingInput.Confirm(int.TryParse(静音设置值.Text, out mute), 静音设置值, "mute"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change mute?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.YEDFASwitch(SlotIndex, mute);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                静音设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.YEDFASwitch(SlotIndex, mute);
             }
         }
         private void 静音模式设置_Click(object sender, EventArgs e)
         {
             int mode = 0;
-            if (int.TryParse(静音模式设置值.Text, out mode))
+            if (SettingInput.Confirm(int.TryParse(静音模式设置值.Text, out mode), 静音模式设置值, "mute mode"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change mute mode?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.YEDFAEnable(SlotIndex, mode);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                静音模式设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.YEDFAEnable(SlotIndex, mode);
             }
         }
         private void 输入光衰减设置_Click(object sender, EventArgs e)
         {
             decimal inlost = 0;
-            if (decimal.TryParse(输入光衰减设置值.Text, out inlost))
+            if (SettingInput.Confirm(decimal.TryParse(输入光衰减设置值.Text, out inlost), 输入光衰减设置值, "INLOST"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change INLOST?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.YEDFAINLOST(SlotIndex, inlost);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                输入光衰减设置值.Text = "";
-                输入光衰减设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.YEDFAINLOST(SlotIndex, inlost);
             }
         }
         private void 恒功率设置_Click(object sender, EventArgs e)
         {
             decimal poa = 0;
-            if (decimal.TryParse(恒功率设置值.Text, out poa))
+            if (SettingInput.Confirm(decimal.TryParse(恒功率设置值.Text, out poa), 恒功率设置值, "POA"))
             {
-                DialogResult dr = MessageBox.Show("Are you sure you want to change POA?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
-                {
-                    Machine m = (Machine)Form1.m;
-                    m.YEDFAPOA(SlotIndex, poa);
-                }
-            }
-            else
-            {
-                MessageBox.Show("Input value is illegal", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                恒功率设置值.Text = "";
-                恒功率设置值.Focus();
+                Machine m = (Machine)Form1.m;
+                m.YEDFAPOA(SlotIndex, poa);
             }
         }
     }
