@@ -220,9 +220,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.tabControl1);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(612, 600);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(612, 600);
             this.Name = "Monitor100G";
             this.Text = "Monitor 100G";
             this.Shown += new System.EventHandler(this.Monitor100G_Shown);

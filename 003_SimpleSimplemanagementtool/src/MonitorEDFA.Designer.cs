@@ -712,9 +712,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox7);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(482, 374);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(482, 374);
             this.Name = "MonitorEDFA";
             this.Text = "Monitor EDFA";
             this.Shown += new System.EventHandler(this.MonitorEDFA_Shown);

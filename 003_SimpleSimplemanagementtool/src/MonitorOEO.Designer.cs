@@ -478,9 +478,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.groupBox1);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(666, 540);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(666, 540);
             this.Name = "MonitorOEO";
             this.Text = "Monitor OEO";
             this.Shown += new System.EventHandler(this.MonitorOEO_Shown);

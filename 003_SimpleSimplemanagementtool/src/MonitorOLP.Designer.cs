@@ -1169,9 +1169,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox7);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(955, 444);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(955, 444);
             this.Name = "MonitorOLP";
             this.Text = "Monitor OLP";
             this.Shown += new System.EventHandler(this.MonitorOLP_Shown);

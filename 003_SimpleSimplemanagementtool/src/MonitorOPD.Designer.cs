@@ -271,9 +271,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox7);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(482, 526);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(482, 526);
             this.Name = "MonitorOPD";
             this.Text = "Monitor OPD";
             this.Shown += new System.EventHandler(this.MonitorOPD_Shown);

@@ -337,9 +337,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox7);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(482, 448);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(482, 448);
             this.Name = "MonitorOPM";
             this.Text = "Monitor OPM";
             this.Shown += new System.EventHandler(this.MonitorOPM_Shown);

@@ -979,9 +979,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox7);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(755, 406);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(755, 406);
             this.Name = "MonitorVOA";
             this.Text = "Monitor VOA";
             this.Shown += new System.EventHandler(this.MonitorVOA_Shown);

@@ -1108,9 +1108,7 @@ namespace Simple_Simple_management_tool
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox7);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(482, 615);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(482, 615);
             this.Name = "MonitorYEDFA";
             this.Text = "Monitor YEDFA";
             this.Shown += new System.EventHandler(this.MonitorYEDFA_Shown);
