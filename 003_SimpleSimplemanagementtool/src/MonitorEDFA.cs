@@ -76,13 +76,13 @@ namespace Simple_Simple_management_tool
                     break;
                 case 2:
                     工作模式.Text = "APC";
-                    输出调节值.Text = EDFA.Power.Value.ToString();
+                    if (输出调节值.ReadOnly) 输出调节值.Text = EDFA.Power.Value.ToString();
                     输出功率调节.Enabled = true;
                     增益调节.Enabled = false;
                     break;
                 case 3:
                     工作模式.Text = "AGC";
-                    增益调节值.Text = EDFA.Gain.ToString();
+                    if (增益调节值.ReadOnly) 增益调节值.Text = EDFA.Gain.ToString();
                     输出功率调节.Enabled = false;
                     增益调节.Enabled = true;
                     break;
