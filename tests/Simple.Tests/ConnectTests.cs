@@ -34,7 +34,7 @@ namespace Simple.Tests
                 Assert.Equal(3, d.M.nmu.State);
                 Assert.Equal("", d.M.nmu.SN);
                 Assert.Empty(d.M.htBoard);
-                Assert.All(d.Chassis.Requests, r => Assert.StartsWith("<C00_", r));
+                lock (d.Chassis) Assert.All(d.Chassis.Requests, r => Assert.StartsWith("<C00_", r));
             }
         }
 

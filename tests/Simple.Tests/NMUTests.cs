@@ -25,7 +25,7 @@ namespace Simple.Tests
                 Assert.Equal("writer", d.M.nmu.SNMPW);
                 Assert.Equal("127.000.000.001", d.M.nmu.TrapIP);
                 d.M.NMUReset();
-                Assert.Contains("<C00_[RESET_SET]>", d.Chassis.Requests);
+                lock (d.Chassis) Assert.Contains("<C00_[RESET_SET]>", d.Chassis.Requests);
             }
         }
     }

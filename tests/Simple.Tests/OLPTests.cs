@@ -27,7 +27,7 @@ namespace Simple.Tests
                 d.M.OLPSetChageDelay(1, 30);
                 d.M.OLPSetHandToAutoTime(1, 300);
 
-                Assert.Contains("<C01_[PSWD_123456][RESET]>", d.Chassis.Requests);
+                lock (d.Chassis) Assert.Contains("<C01_[PSWD_123456][RESET]>", d.Chassis.Requests);
                 Assert.True(Device.WaitFor(() => olp.WorkModel == 3 && olp.WorkLine == 2
                     && olp.R1Change == -28.5m && olp.R2Change == -27m && olp.R1Alarm == -22m && olp.R2Alarm == -21.5m
                     && olp.TXAlarm == 1.5m && olp.ChangeBackModel == 0 && olp.ChangeBackDelay == 120
