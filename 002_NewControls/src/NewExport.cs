@@ -128,31 +128,28 @@ namespace NewControls
                 this.HideProgressBar();
                 return;
             }
-            using (FileStream file = new FileStream(filename, FileMode.Create))
+            string fileTemplateStr = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReportTemplate/考勤统计模板.xls");
+            if (dt.Rows.Count > 0 && dt.Columns.Count > 0)
             {
-                
-                string fileTemplateStr = "ReportTemplate/考勤统计模板.xls";
-                if (dt.Rows.Count > 0 && dt.Columns.Count > 0)
+                try
                 {
-                    try
+                    using (FileStream fs = new FileStream(fileTemplateStr, FileMode.Open))
+                    using (FileStream file = new FileStream(filename, FileMode.Create))
                     {
-                        using (FileStream fs = new FileStream(fileTemplateStr, FileMode.OpenOrCreate))
-                        {
-                            this.UpdateProgressBar(0);
-                            OF.ExportExcelFromTemplate(dt, DateStart, DateEnd, Title1, Title2, fs, file, ref msg, new ExOffice.WorkProgress(UpdateProgressBar));
-                            fs.Close();
-                        }
-                    }
-                    catch (Exception err)
-                    {
-                        msg = err.Message;
+                        this.UpdateProgressBar(0);
+                        OF.ExportExcelFromTemplate(dt, DateStart, DateEnd, Title1, Title2, fs, file, ref msg, new ExOffice.WorkProgress(UpdateProgressBar));
+                        fs.Close();
+                        file.Close();
                     }
                 }
-                else
+                catch (Exception err)
                 {
-                    msg = "导出数据不能为空！";
+                    msg = err.Message;
                 }
-                file.Close();
+            }
+            else
+            {
+                msg = "导出数据不能为空！";
             }
             this.HideProgressBar();
         }

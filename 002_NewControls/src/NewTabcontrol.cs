@@ -35,13 +35,14 @@ namespace NewControls
             if (e.Index == this.SelectedIndex)
             {
                 e.Graphics.FillRectangle(b01, e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
-                e.Graphics.DrawString(((TabControl)sender).TabPages[e.Index].Text, font, new SolidBrush(Color.Black), e.Bounds, sf);
+                e.Graphics.DrawString(((TabControl)sender).TabPages[e.Index].Text, font, Brushes.Black, e.Bounds, sf);
                 Rectangle recCloseArea = GetTabRect(e.Index);
                 Pen pCloseArea = new Pen(Color.White);
                 recCloseArea.Offset(recCloseArea.Width - (CLOSE_SIZE + 3), 3);
                 recCloseArea.Width = CLOSE_SIZE;
                 recCloseArea.Height = CLOSE_SIZE;
                 e.Graphics.DrawRectangle(pCloseArea, recCloseArea);
+                pCloseArea.Dispose();
                 
                 if (e.Index > 0)
                 {
@@ -61,15 +62,20 @@ namespace NewControls
             else
             {
                 e.Graphics.FillRectangle(b02, e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
-                e.Graphics.DrawString(((TabControl)sender).TabPages[e.Index].Text, font, new SolidBrush(Color.Black), e.Bounds, sf);
+                e.Graphics.DrawString(((TabControl)sender).TabPages[e.Index].Text, font, Brushes.Black, e.Bounds, sf);
                 Rectangle recCloseArea = GetTabRect(e.Index);
                 Pen pCloseArea = new Pen(Color.FromArgb(219, 234, 247));
                 recCloseArea.Offset(recCloseArea.Width - (CLOSE_SIZE + 3), 3);
                 recCloseArea.Width = CLOSE_SIZE;
                 recCloseArea.Height = CLOSE_SIZE;
                 e.Graphics.DrawRectangle(pCloseArea, recCloseArea);
+                pCloseArea.Dispose();
 
             }
+            font.Dispose();
+            b01.Dispose();
+            b02.Dispose();
+            sf.Dispose();
         }
         private void tabControl_MouseDown(object sender, MouseEventArgs e)
         {

@@ -110,16 +110,16 @@ namespace NewControls
         {
             if (tn.Nodes.Count > 0)
             {
+                bool isChecked = true;
                 for (int i = 0; i < tn.Nodes.Count; i++)
                 {
                     SetCheckedAccordingChildNodes(tn.Nodes[i]);
                     if (!tn.Nodes[i].Checked)
                     {
-                        tn.Checked = false;
-                        return;
+                        isChecked = false;
                     }
                 }
-                tn.Checked = true;
+                tn.Checked = isChecked;
             }
         }
         #endregion

@@ -140,10 +140,52 @@ namespace Simple.Tests
             Assert.Equal(new[] { "2", "EDFA" }, Texts(sheet, 5));
             Assert.Equal(5, sheet.LastRowNum);
 
-            // A template that isn't a workbook (NewExport creates an empty one where it is missing).
+            // A template that isn't a workbook.
             msg = "";
             new ExOffice().ExportExcelFromTemplate(Boards(), DateTime.Today, DateTime.Today, "", "", new MemoryStream(), new MemoryStream(), ref msg, null);
             Assert.NotEqual("", msg);
+        }
+
+        // Export through the template as the example's button does, saving where the current folder is
+        // not the program's: NewExport still reads the template beside the program.
+        [Fact]
+        public void TheTemplateExportFindsItsTemplateWhereverTheFileIsSaved()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, "boards.xls");
+            string current = Environment.CurrentDirectory;
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.AcceptButton != null);
+                if (dialog == null) return;
+                answer.Stop();
+                Control[] all = { dialog };
+                while (!all.OfType<ComboBox>().Any(c => c.Text == "系统导出表"))
+                    all = all.SelectMany(c => c.Controls.Cast<Control>()).ToArray();
+                all.OfType<ComboBox>().First(c => c.Text == "系统导出表").Text = file;
+                dialog.AcceptButton.PerformClick();
+            };
+            string msg = "";
+            try
+            {
+                Environment.CurrentDirectory = folder;
+                answer.Start();
+                new NewExport().ExportExcelByTemplate(Boards(), new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), "Board report", "Chassis A", true, ref msg);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+            Assert.Equal("", msg);
+            using (FileStream fs = File.OpenRead(file))
+            {
+                ISheet sheet = new HSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Equal("Board report", sheet.GetRow(0).GetCell(0).StringCellValue);
+                Assert.Equal(new[] { "2", "EDFA" }, Texts(sheet, 5));
+            }
+            Directory.Delete(folder, true);
         }
 
         static DataSet Tree()
@@ -213,6 +255,14 @@ namespace Simple.Tests
             tv.IsCheckConnect = false;
             tv.Click(slot2);
             Assert.False(slot2.Nodes[0].Checked);
+            Assert.False(chassis.Checked);
+
+            //a parent follows its children, also after an unchecked child
+            slot2.Checked = false;
+            slot2.Nodes[0].Checked = true;
+            slot2.Nodes[1].Checked = true;
+            tv.SetCheckedAccordingChildNodes();
+            Assert.True(slot2.Checked);
             Assert.False(chassis.Checked);
         }
     }

@@ -8,8 +8,6 @@ namespace LibraryExample
         [STAThread]
         static void Main()
         {
-            //NewExport按相对路径ReportTemplate/打开模板，模板随库复制在程序目录下
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new ExampleForm());
