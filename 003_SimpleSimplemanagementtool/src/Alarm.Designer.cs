@@ -6,6 +6,7 @@ namespace Simple_Simple_management_tool
 
         protected override void Dispose(bool disposing)
         {
+            switchShowMonitor = false;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -48,6 +48,7 @@ namespace Simple_Simple_management_tool
         private void Alarm_Shown(object sender, EventArgs e)
         {
             gaojing = new Thread(InvokeShowMonitor2);
+            gaojing.IsBackground = true;
             gaojing.Start();
         }
         #region 告警查询

@@ -374,7 +374,7 @@ namespace Simple_Simple_management_tool
             int lastIndex = 0;
             int lastIndex2 = 0;
             bool complete = false;
-            if (rcvMsg.Length > 0 && rcvMsg != "<C" + SlotIndex.ToString("00") + "[PSWD_ERROR]>")
+            if (rcvMsg.Length > 0 && rcvMsg != "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
             {
                 for (int i = 0; i < rcvMsg.Length; i++)
                 {

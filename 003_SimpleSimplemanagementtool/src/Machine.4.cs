@@ -328,6 +328,7 @@ namespace Simple_Simple_management_tool
                         break;
                 }
 
+                bool had = htBoard.ContainsKey(SlotIndex);
                 switch (id)
                 {
                     case 1:
@@ -498,6 +499,7 @@ namespace Simple_Simple_management_tool
                     default:
                         break;
                 }
+                r = !had && htBoard.ContainsKey(SlotIndex);
 
             }
             catch (Exception)

@@ -260,7 +260,7 @@ namespace Simple_Simple_management_tool
             int index1 = 0;
            int  index2 = 0;
             bool receivesuccess = false;
-            if(receive.Length>0 && receive!="<C"+SlotIndex.ToString("00")+"[PSWD_ERROR]>")
+            if(receive.Length>0 && receive!="<C"+SlotIndex.ToString("00")+"_[PSWD_ERROR]>")
             {
             for (int i = 0; i < receive.Length; i++)
             {
@@ -743,7 +743,7 @@ namespace Simple_Simple_management_tool
             int index1 = 0;
             int index2 = 0;
             bool receivesuccess = false;
-            if (receive.Length > 0 && receive != "<C" + SlotIndex.ToString("00") + "[PSWD_ERROR]>")
+            if (receive.Length > 0 && receive != "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
             {
                 for (int i = 0; i < receive.Length; i++)
                 {

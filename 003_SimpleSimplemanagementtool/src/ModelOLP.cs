@@ -197,7 +197,7 @@ namespace Simple_Simple_management_tool
                     else if (State_R1 == 52)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
-                        if (number >= 10)
+                        if (number >= 9)
                         {
                             if (OnUpdateRecord != null)
                             {
@@ -209,8 +209,8 @@ namespace Simple_Simple_management_tool
                         {
                             if (OnUpdateRecord != null)
                             {
-                                OnUpdateRecord.Invoke(0, number + 1, "OLP R1 generate power warning", DateTime.Now);
-                                OnUpdateRecord.Invoke(0, number + 2, "OLP R1 generate power alarm recovery", DateTime.Now);
+                                OnUpdateRecord.Invoke(0, number + 1, "OLP R1 generate power alarm recovery", DateTime.Now);
+                                OnUpdateRecord.Invoke(0, number + 2, "OLP R1 generate power warning", DateTime.Now);
                             }
                         }
 
@@ -366,7 +366,7 @@ namespace Simple_Simple_management_tool
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
-                        if (number >= 10)
+                        if (number >= 9)
                         {
                             if (OnUpdateRecord != null)
                             {

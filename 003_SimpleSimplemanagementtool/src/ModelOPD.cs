@@ -1113,7 +1113,7 @@ namespace Simple_Simple_management_tool
         {
             set
             {
-                if (value <= AlarmPutOut && AlarmPutOut != null && MTV != null)
+                if (value <= AlarmTModule && AlarmTModule != null && MTV != null)
                 {
                     if (State_MTV!=218)//如果原先状态不对则更新记录表
                     {
@@ -1185,7 +1185,7 @@ namespace Simple_Simple_management_tool
         {
             set
             {
-                if (value <= AlarmPutOut && AlarmPutOut != null && PTV != null)
+                if (value <= AlarmTPump && AlarmTPump != null && PTV != null)
                 {
                     if (State_PTV != 220)//如果原先状态不对则更新记录表
                     {
@@ -1276,9 +1276,9 @@ namespace Simple_Simple_management_tool
         {
             set
             {
-                if (value <= AlarmPutOut && AlarmPutOut != null && PIV != null)
+                if (value <= AlarmEPump && AlarmEPump != null && PIV != null)
                 {
-                    if (State_PIV != 220)//如果原先状态不对则更新记录表
+                    if (State_PIV != 222)//如果原先状态不对则更新记录表
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1298,11 +1298,11 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PIV = 220;
+                    State_PIV = 222;
                 }
                 else
                 {
-                    if (State_PIV == 220)
+                    if (State_PIV == 222)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1322,7 +1322,7 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PIV = 219;
+                    State_PIV = 221;
                 }
                 PIV = value;
             }

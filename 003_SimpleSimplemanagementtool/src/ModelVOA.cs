@@ -2,7 +2,7 @@
  * Holds the state of one board with four VOA channels, identified by machine IP and slot. Each
  * channel keeps nullable readings for alarm, power, attenuation, a VOA alarm value and work mode,
  * and each reading has a Value_ property whose getter unwraps the nullable. Only the four
- * Value_AlarmN setters do more than store. Each compares the stored alarm value with zero and
+ * Value_AlarmN setters do more than store. Each compares the new alarm value with zero and
  * keeps a per-channel StateVOAN marker, so a raise or recovery is reported once per transition.
  * Each also passes a record number derived from the Number app setting to OnUpdateRecord. Attach
  * OnUpdateRecord before alarm values are set: a transition seen without a subscriber still moves
@@ -58,22 +58,20 @@ namespace Simple_Simple_management_tool
         /* 1 VOA */
         public Decimal? Alarm1 = new Decimal?();
         /// <summary>
-        /// The getter throws InvalidOperationException while Alarm1 is null. Because Alarm1 = value
-        /// runs last, the setter tests the value stored by the previous set, so a new value is
-        /// acted on one set later. Example: stored 5, set 0 gives no event; the next set of
-        /// anything sees 0 and, with StateVOA1 at 173, reports a raise and sets 169.
+        /// The getter throws InvalidOperationException while Alarm1 is null. The setter tests the
+        /// value being set, so it is acted on at once. Example: stored 5, set 0 with StateVOA1 at
+        /// 173 reports a raise and sets 169.
         /// </summary>
         public decimal Value_Alarm1
         {
             get { return Alarm1.Value; }
             set
             {
-                // A null Alarm1 compares unequal to 0 under lifted comparison. So the first set on
-                // a new instance takes the recovery branch, which reports nothing because
-                // StateVOA1 starts at 173.
-                if (Alarm1 == 0)//生成告警
+                // A first nonzero set on a new instance takes the recovery branch, which reports
+                // nothing because StateVOA1 starts at 173.
+                if (value == 0)//生成告警
                 {
-                    // 169 is channel 1's alarm marker. A stored 0 seen on repeated sets is
+                    // 169 is channel 1's alarm marker. A 0 set on repeated polls is
                     // reported only once, because the marker is already 169 on the second pass.
                     if (StateVOA1 != 169)//原来不是告警
                     {
@@ -108,8 +106,7 @@ namespace Simple_Simple_management_tool
                 else //告警恢复
                 {
                     // Recovery is reported only when the marker shows an earlier alarm. Any
-                    // nonzero stored value, including null, leaves the channel at its normal
-                    // marker 173.
+                    // nonzero value leaves the channel at its normal marker 173.
                     if (StateVOA1 == 169)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
@@ -130,8 +127,6 @@ namespace Simple_Simple_management_tool
                     }
                     StateVOA1 = 173;
                 }
-                // Storing last is what makes the next set compare against this value. Moving it
-                // above the checks would make alarms follow the incoming value instead.
                 Alarm1 = value;
             }
         }
@@ -208,7 +203,7 @@ namespace Simple_Simple_management_tool
             get { return Alarm2.Value; }
             set
             {
-                if (Alarm2 == 0)//生成告警
+                if (value == 0)//生成告警
                 {
                     if (StateVOA2 != 170)//原来不是告警
                     {
@@ -257,8 +252,7 @@ namespace Simple_Simple_management_tool
         }
         public int AS_Alarm2 = 1;
         /// <summary>
-        /// Starts at the normal marker 174, so the first Value_Alarm2 set, which sees a null
-        /// Alarm2, reports nothing.
+        /// Starts at the normal marker 174, so a first nonzero Value_Alarm2 set reports nothing.
         /// </summary>
         public int StateVOA2 = 174;
         public Decimal? CPower2 = new Decimal?();
@@ -314,7 +308,7 @@ namespace Simple_Simple_management_tool
             get { return Alarm3.Value; }
             set
             {
-                if (Alarm3 == 0)//生成告警
+                if (value == 0)//生成告警
                 {
                     if (StateVOA3 != 171)//原来不是告警
                     {
@@ -416,7 +410,7 @@ namespace Simple_Simple_management_tool
             get { return Alarm4.Value; }
             set
             {
-                if (Alarm4 == 0)//生成告警
+                if (value == 0)//生成告警
                 {
                     if (StateVOA4 != 172)//原来不是告警
                     {
@@ -465,8 +459,7 @@ namespace Simple_Simple_management_tool
         }
         public int AS_Alarm4 = 1;
         /// <summary>
-        /// Starts at the normal marker 176, so the first set of Value_Alarm4, which sees a null
-        /// Alarm4, reports nothing.
+        /// Starts at the normal marker 176, so a first nonzero set of Value_Alarm4 reports nothing.
         /// </summary>
         public int StateVOA4 = 176;
         public Decimal? CPower4 = new Decimal?();

@@ -73,6 +73,8 @@ namespace Simple_Simple_management_tool
             {
                 case 0:
                     工作模式.Text = "ACC";
+                    输出功率调节.Enabled = false;
+                    增益调节.Enabled = false;
                     break;
                 case 2:
                     工作模式.Text = "APC";

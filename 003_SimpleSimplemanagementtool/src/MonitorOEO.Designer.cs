@@ -13,6 +13,7 @@ namespace Simple_Simple_management_tool
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            switchShowMonitor = false;
             if (disposing && (components != null))
             {
                 components.Dispose();

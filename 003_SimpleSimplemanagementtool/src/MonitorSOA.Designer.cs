@@ -13,6 +13,7 @@ namespace Simple_Simple_management_tool
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            switchShowMonitor = false;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -201,6 +201,7 @@ namespace Simple_Simple_management_tool
             this.TopLevel = false;
             //NMU实时刷新
             NMU1 = new Thread(new ThreadStart(InvokeShowMonitor1));
+            NMU1.IsBackground = true;
             NMU1.Start();
             
 

@@ -14,7 +14,7 @@ namespace Simple_Simple_management_tool
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
-            //各面板的刷新线程为前台线程，主窗口关闭时结束整个程序
+            //设备轮询线程为前台线程，主窗口关闭时结束整个程序
             Environment.Exit(0);
         }
     }

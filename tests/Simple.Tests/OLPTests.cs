@@ -46,6 +46,13 @@ namespace Simple.Tests
                 d.Chassis.Set(1, "R1_P", "-35.00");
 
                 Assert.True(Device.WaitFor(() => Device.Recorded("OLP R1 generate power alarm")));
+
+                //from alarm to warning after the ninth record: both records are kept
+                Assert.True(Device.WaitFor(() => ((ModelEDFA)d.M.getDataBoard(2)).State_PowerIn == 15));
+                d.M.Record(0, 9, "", DateTime.Now);
+                d.Chassis.Set(1, "R1_P", "-27.00");
+                Assert.True(Device.WaitFor(() => Device.Recorded("OLP R1 generate power alarm recovery")));
+                Assert.True(Device.Recorded("OLP R1 generate power warning"));
             }
         }
     }

@@ -26,5 +26,21 @@ namespace Simple.Tests
                 Assert.True(Device.WaitFor(() => State(d, 1) == 1));
             }
         }
+
+        [Fact]
+        public void ABoardPutIntoASlotIsReportedAsABoardUpdate()
+        {
+            using (Device d = new Device())
+            {
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(2) is ModelEDFA));
+                int updates = 0;
+                d.M.OnUpdateBoard = () => updates++;
+                lock (d.Chassis) d.Chassis.Codes.Remove(2);
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(2) == null));
+                lock (d.Chassis) d.Chassis.Codes[2] = "0301";
+                Assert.True(Device.WaitFor(() => updates > 0));
+                Assert.True(d.M.getDataBoard(2) is ModelEDFA);
+            }
+        }
     }
 }

@@ -46,11 +46,18 @@ namespace Simple.Tests
             using (Device d = new Device())
             {
                 Assert.True(Device.WaitFor(() => d.M.getDataBoard(Slot) is ModelVOA && ((ModelVOA)d.M.getDataBoard(Slot)).Alarm2 == 1));
+                ModelVOA voa = (ModelVOA)d.M.getDataBoard(Slot);
+                //each change is recorded by the poll that reads it
                 d.Chassis.Set(Slot, "ALARM", "1011");
-                Assert.True(Device.WaitFor(() => Device.Recorded("VOA2 generate power alarm")));
+                Assert.True(Device.WaitFor(() => voa.Alarm2 == 0));
+                Assert.True(Device.Recorded("VOA2 generate power alarm"));
                 Assert.False(Device.Recorded("VOA1 generate power alarm"));
+                d.Chassis.Set(Slot, "ALARM", "0000");
+                Assert.True(Device.WaitFor(() => voa.Alarm4 == 0));
+                Assert.True(Device.Recorded("VOA1 generate power alarm") && Device.Recorded("VOA3 generate power alarm") && Device.Recorded("VOA4 generate power alarm"));
                 d.Chassis.Set(Slot, "ALARM", "1111");
-                Assert.True(Device.WaitFor(() => Device.Recorded("VOA2 generate power alarm recovery")));
+                Assert.True(Device.WaitFor(() => voa.Alarm4 == 1));
+                for (int n = 1; n <= 4; n++) Assert.True(Device.Recorded("VOA" + n + " generate power alarm recovery"));
             }
         }
 

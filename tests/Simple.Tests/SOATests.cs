@@ -1,0 +1,23 @@
+using Simple_Simple_management_tool;
+using Xunit;
+
+namespace Simple.Tests
+{
+    public class SOATests
+    {
+        //the module temperature, pump temperature and pump current each against their own limit (MT, PT, PI)
+        [Fact]
+        public void EachSOAReadingIsJudgedAgainstItsOwnLimit()
+        {
+            using (Device d = new Device())
+            {
+                Assert.True(Device.WaitFor(() => d.M.getDataBoard(3) is ModelSOA && ((ModelSOA)d.M.getDataBoard(3)).PIV != null));
+                d.Chassis.Set(3, "MT", "30");
+                d.Chassis.Set(3, "PT", "30");
+                d.Chassis.Set(3, "PI", "200");
+                Assert.True(Device.WaitFor(() => Device.Recorded("SOA temperature alarm") && Device.Recorded("SOA pump temperature alarm")
+                    && Device.Recorded("SOA pump current alarm")));
+            }
+        }
+    }
+}
