@@ -76,43 +76,47 @@ namespace Simple_Simple_management_tool
             Machine mac = (Machine)Form1.m;
             if (mac != null)
             {
-                if (mac.nmu.State != 3 && mac.switchGetInfo == true)
+                //Record保存配置文件时不读取，见Machine.Record
+                lock (mac)
                 {
-                    alarm1 = ConfigurationManager.AppSettings["Alarm1"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time1"].ToString(), out t1);
-                    if (!(MaxTime > t1)) MaxTime = t1;
-                    alarm2 = ConfigurationManager.AppSettings["Alarm2"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time2"].ToString(), out t2);
-                    if (!(MaxTime > t2)) MaxTime = t2;
-                    alarm3 = ConfigurationManager.AppSettings["Alarm3"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time3"].ToString(), out t3);
-                    if (!(MaxTime > t3)) MaxTime = t3;
-                    alarm4 = ConfigurationManager.AppSettings["Alarm4"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time4"].ToString(), out t4);
-                    if (!(MaxTime > t4)) MaxTime = t4;
-                    alarm5 = ConfigurationManager.AppSettings["Alarm5"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time5"].ToString(), out t5);
-                    if (!(MaxTime > t5)) MaxTime = t5;
-                    alarm6 = ConfigurationManager.AppSettings["Alarm6"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time6"].ToString(), out t6);
-                    if (!(MaxTime > t6)) MaxTime = t6;
-                    alarm7 = ConfigurationManager.AppSettings["Alarm7"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time7"].ToString(), out t7);
-                    if (!(MaxTime > t7)) MaxTime = t7;
-                    alarm8 = ConfigurationManager.AppSettings["Alarm8"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time8"].ToString(), out t8);
-                    if (!(MaxTime > t8)) MaxTime = t8;
-                    alarm9 = ConfigurationManager.AppSettings["Alarm9"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time9"].ToString(), out t9);
-                    if (!(MaxTime > t9)) MaxTime = t9;
-                    alarm10 = ConfigurationManager.AppSettings["Alarm10"].ToString();
-                    DateTime.TryParse(ConfigurationManager.AppSettings["Time10"].ToString(), out t10);
-                    if (!(MaxTime > t10)) MaxTime = t10;
-
-                    if (MaxTime > this.MaxTime || this.MaxTime == null)
+                    if (mac.nmu.State != 3 && mac.switchGetInfo == true)
                     {
-                        this.MaxTime = MaxTime;
-                        InvokeShowMonitor();
+                        alarm1 = ConfigurationManager.AppSettings["Alarm1"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time1"].ToString(), out t1);
+                        if (!(MaxTime > t1)) MaxTime = t1;
+                        alarm2 = ConfigurationManager.AppSettings["Alarm2"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time2"].ToString(), out t2);
+                        if (!(MaxTime > t2)) MaxTime = t2;
+                        alarm3 = ConfigurationManager.AppSettings["Alarm3"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time3"].ToString(), out t3);
+                        if (!(MaxTime > t3)) MaxTime = t3;
+                        alarm4 = ConfigurationManager.AppSettings["Alarm4"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time4"].ToString(), out t4);
+                        if (!(MaxTime > t4)) MaxTime = t4;
+                        alarm5 = ConfigurationManager.AppSettings["Alarm5"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time5"].ToString(), out t5);
+                        if (!(MaxTime > t5)) MaxTime = t5;
+                        alarm6 = ConfigurationManager.AppSettings["Alarm6"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time6"].ToString(), out t6);
+                        if (!(MaxTime > t6)) MaxTime = t6;
+                        alarm7 = ConfigurationManager.AppSettings["Alarm7"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time7"].ToString(), out t7);
+                        if (!(MaxTime > t7)) MaxTime = t7;
+                        alarm8 = ConfigurationManager.AppSettings["Alarm8"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time8"].ToString(), out t8);
+                        if (!(MaxTime > t8)) MaxTime = t8;
+                        alarm9 = ConfigurationManager.AppSettings["Alarm9"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time9"].ToString(), out t9);
+                        if (!(MaxTime > t9)) MaxTime = t9;
+                        alarm10 = ConfigurationManager.AppSettings["Alarm10"].ToString();
+                        DateTime.TryParse(ConfigurationManager.AppSettings["Time10"].ToString(), out t10);
+                        if (!(MaxTime > t10)) MaxTime = t10;
+
+                        if (MaxTime > this.MaxTime || this.MaxTime == null)
+                        {
+                            this.MaxTime = MaxTime;
+                            InvokeShowMonitor();
+                        }
                     }
                 }
             }

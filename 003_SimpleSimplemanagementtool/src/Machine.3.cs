@@ -557,13 +557,16 @@ namespace Simple_Simple_management_tool
             {
                 config.AppSettings.Settings["Number"].Value = number.ToString();
             }
+            //保存时另一线程读取配置文件会使保存失败、文件被清空，读取方（告警面板）持同一把锁
+            lock (this)
+            {
                 config.Save();
                 ConfigurationManager.RefreshSection("appSettings");
                 //Mono的RefreshSection不清除已缓存的配置，清除后AppSettings读取刚保存的文件
                 object configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
                 FieldInfo cfg = configSystem?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (cfg != null) cfg.SetValue(configSystem, null);
-            
+            }
         }
     }
 }

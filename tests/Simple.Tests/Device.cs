@@ -43,11 +43,13 @@ namespace Simple.Tests
             return done();
         }
 
-        //whether one of the ten alarm records that the Alarm panel reads holds the description
+        //whether one of the ten alarm records that the Alarm panel reads holds the description; read as the
+        //Alarm panel reads them, under the machine's lock, so that no Record is saving the file meanwhile
         public static bool Recorded(string description)
         {
-            for (int i = 1; i <= 10; i++)
-                if (ConfigurationManager.AppSettings["Alarm" + i] == description) return true;
+            lock (Form1.m)
+                for (int i = 1; i <= 10; i++)
+                    if (ConfigurationManager.AppSettings["Alarm" + i] == description) return true;
             return false;
         }
 

@@ -51,8 +51,8 @@ namespace Simple.Tests
                 Assert.True(Device.WaitFor(() => ((ModelEDFA)d.M.getDataBoard(2)).State_PowerIn == 15));
                 d.M.Record(0, 9, "", DateTime.Now);
                 d.Chassis.Set(1, "R1_P", "-27.00");
-                Assert.True(Device.WaitFor(() => Device.Recorded("OLP R1 generate power alarm recovery")));
-                Assert.True(Device.Recorded("OLP R1 generate power warning"));
+                Assert.True(Device.WaitFor(() => ((ModelOLP)d.M.getDataBoard(1)).State_R1 == 55));
+                Assert.True(Device.Recorded("OLP R1 generate power alarm recovery") && Device.Recorded("OLP R1 generate power warning"));
             }
         }
     }
