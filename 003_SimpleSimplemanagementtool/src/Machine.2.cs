@@ -12,15 +12,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA2Power(int SlotIndex, decimal VOA2Power)
         {
-            string YMD = DataDictionary.enum指令VOA.P2.ToString();
+            string Command = DataDictionary.enum指令VOA.P2.ToString();
             string sndMsg = "  ";
             if (VOA2Power < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA2Power.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA2Power.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA2Power.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA2Power.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -30,15 +30,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA3Power(int SlotIndex, decimal VOA3Power)
         {
-            string YMD = DataDictionary.enum指令VOA.P3.ToString();
+            string Command = DataDictionary.enum指令VOA.P3.ToString();
             string sndMsg = "  ";
             if (VOA3Power < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA3Power.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA3Power.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA3Power.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA3Power.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -48,15 +48,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA4Power(int SlotIndex, decimal VOA4Power)
         {
-            string YMD = DataDictionary.enum指令VOA.P4.ToString();
+            string Command = DataDictionary.enum指令VOA.P4.ToString();
             string sndMsg = "  ";
             if (VOA4Power < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA4Power.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA4Power.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA4Power.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA4Power.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -67,15 +67,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA1Attn(int SlotIndex, decimal VOA1Attn)
         {
-            string YMD = DataDictionary.enum指令VOA.V1.ToString();
+            string Command = DataDictionary.enum指令VOA.V1.ToString();
             string sndMsg = "  ";
             if (VOA1Attn < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA1Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA1Attn.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA1Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA1Attn.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -85,15 +85,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA2Attn(int SlotIndex, decimal VOA2Attn)
         {
-            string YMD = DataDictionary.enum指令VOA.V2.ToString();
+            string Command = DataDictionary.enum指令VOA.V2.ToString();
             string sndMsg = "  ";
             if (VOA2Attn < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA2Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA2Attn.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA2Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA2Attn.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -103,15 +103,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA3Attn(int SlotIndex, decimal VOA3Attn)
         {
-            string YMD = DataDictionary.enum指令VOA.V3.ToString();
+            string Command = DataDictionary.enum指令VOA.V3.ToString();
             string sndMsg = "  ";
             if (VOA3Attn < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA3Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA3Attn.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA3Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA3Attn.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -121,15 +121,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA4Attn(int SlotIndex, decimal VOA4Attn)
         {
-            string YMD = DataDictionary.enum指令VOA.V4.ToString();
+            string Command = DataDictionary.enum指令VOA.V4.ToString();
             string sndMsg = "  ";
             if (VOA4Attn < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA4Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA4Attn.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA4Attn.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA4Attn.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -139,15 +139,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA1Alarm(int SlotIndex, decimal VOA1Alarm)
         {
-            string YMD = DataDictionary.enum指令VOA.RX1.ToString();
+            string Command = DataDictionary.enum指令VOA.RX1.ToString();
             string sndMsg = "  ";
             if (VOA1Alarm < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA1Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA1Alarm.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA1Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA1Alarm.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -157,15 +157,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA2Alarm(int SlotIndex, decimal VOA2Alarm)
         {
-            string YMD = DataDictionary.enum指令VOA.RX2.ToString();
+            string Command = DataDictionary.enum指令VOA.RX2.ToString();
             string sndMsg = "  ";
             if (VOA2Alarm < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA2Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA2Alarm.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA2Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA2Alarm.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -175,15 +175,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA3Alarm(int SlotIndex, decimal VOA3Alarm)
         {
-            string YMD = DataDictionary.enum指令VOA.RX3.ToString();
+            string Command = DataDictionary.enum指令VOA.RX3.ToString();
             string sndMsg = "  ";
             if (VOA3Alarm < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA3Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA3Alarm.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA3Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA3Alarm.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -193,15 +193,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA4Alarm(int SlotIndex, decimal VOA4Alarm)
         {
-            string YMD = DataDictionary.enum指令VOA.RX4.ToString();
+            string Command = DataDictionary.enum指令VOA.RX4.ToString();
             string sndMsg = "  ";
             if (VOA4Alarm < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + VOA4Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + VOA4Alarm.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_+" + VOA4Alarm.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + VOA4Alarm.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -211,8 +211,8 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA1WorkMode(int SlotIndex, int WorkModel)
         {
-            string YMD = DataDictionary.enum指令VOA.M1.ToString();
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + WorkModel + "]>";
+            string Command = DataDictionary.enum指令VOA.M1.ToString();
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + WorkModel + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -221,8 +221,8 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA2WorkMode(int SlotIndex, int WorkModel)
         {
-            string YMD = DataDictionary.enum指令VOA.M2.ToString();
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + WorkModel + "]>";
+            string Command = DataDictionary.enum指令VOA.M2.ToString();
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + WorkModel + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -231,8 +231,8 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA3WorkMode(int SlotIndex, int WorkModel)
         {
-            string YMD = DataDictionary.enum指令VOA.M3.ToString();
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + WorkModel + "]>";
+            string Command = DataDictionary.enum指令VOA.M3.ToString();
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + WorkModel + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -241,8 +241,8 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int SetVOA4WorkMode(int SlotIndex, int WorkModel)
         {
-            string YMD = DataDictionary.enum指令VOA.M4.ToString();
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + WorkModel + "]>";
+            string Command = DataDictionary.enum指令VOA.M4.ToString();
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + WorkModel + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -252,11 +252,11 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public void getInfoYEDFA(int SlotIndex)
         {
-            string YMD = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
+            string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
             if (nmu.State != 3)
             {
-                rcvMsg = Send(YMD);
+                rcvMsg = Send(Order);
             }
             int lastIndex = 0;
             int lastIndex2 = 0;
@@ -302,11 +302,10 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int YEDFASwitch(int SlotIndex, int Switch)
         {
-            string YMD = "MUTE";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Switch + "]>";
+            string Command = "MUTE";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Switch + "]>";
             string rcvMsg = Send(sndMsg);
             getInfoYEDFA(SlotIndex);
-            object info = htBoard[SlotIndex];
             return 0;
         }
         /// <summary>
@@ -314,11 +313,10 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int YEDFAEnable(int SlotIndex, int Switch)
         {
-            string YMD = "MUTEMODE";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Switch + "]>";
+            string Command = "MUTEMODE";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Switch + "]>";
             string rcvMsg = Send(sndMsg);
             getInfoYEDFA(SlotIndex);
-            object info = htBoard[SlotIndex];
             return 0;
         }
 
@@ -327,15 +325,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int YEDFAINLOST(int SlotIndex, decimal INLOST)
         {
-            string YMD1 = "INLOST";
+            string Command = "INLOST";
             string sndMsg = "";
             if (INLOST < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_" + INLOST.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + INLOST.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_+" + INLOST.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + INLOST.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             getInfoYEDFA(SlotIndex);
@@ -346,15 +344,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int YEDFAPOA(int SlotIndex, decimal POA)
         {
-            string YMD1 = "POA";
+            string Command = "POA";
             string sndMsg = "";
             if (POA < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_" + POA.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + POA.ToString("00.00") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_+" + POA.ToString("00.00") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_+" + POA.ToString("00.00") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             getInfoYEDFA(SlotIndex);
@@ -365,11 +363,11 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public void getInfoTAWG(int SlotIndex)
         {
-            string YMD = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
+            string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
             if (nmu.State != 3)
             {
-                rcvMsg = Send(YMD);
+                rcvMsg = Send(Order);
             }
             int lastIndex = 0;
             int lastIndex2 = 0;
@@ -417,11 +415,11 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public void getInfoTDCM(int SlotIndex)
         {
-            string YMD = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
+            string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
             if (nmu.State != 3)
             {
-                rcvMsg = Send(YMD);
+                rcvMsg = Send(Order);
             }
             int lastIndex = 0;
             int lastIndex2 = 0;
@@ -465,15 +463,15 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int TDCMSDS(int SlotIndex, int tdc)
         {
-            string YMD1 = "SDS";
+            string Command = "SDS";
             string sndMsg = "";
             if (tdc < 0)
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_" + tdc.ToString("0000") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + tdc.ToString("0000") + "]>";
             }
             else
             {
-                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_" + tdc.ToString("00000") + "]>";
+                sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + tdc.ToString("00000") + "]>";
             }
             string rcvMsg = Send(sndMsg);
             return 0;
@@ -485,9 +483,9 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int TDCMSCH(int SlotIndex, decimal sch)
         {
-            string YMD1 = "SCH";
+            string Command = "SCH";
             string sndMsg = "  ";
-            sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_" + sch.ToString("000.000") + "]>";
+            sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + sch.ToString("000.000") + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -496,11 +494,11 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public void getInfoOPM(int SlotIndex)
         {
-            string YMD = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
+            string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
             if (nmu.State != 3)
             {
-                rcvMsg = Send(YMD);
+                rcvMsg = Send(Order);
             }
             int lastIndex = 0;
             int lastIndex2 = 0;
@@ -544,8 +542,8 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public int OPMRX(int SlotIndex, decimal rx)
         {
-            string YMD1 = "RX";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD1 + "_" + rx + "]>";
+            string Command = "RX";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + rx + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -554,11 +552,11 @@ namespace Simple_Simple_management_tool
         /// </summary>
         public void getInfo100G(int SlotIndex)
         {
-            string YMD = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
+            string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
             if (nmu.State != 3)
             {
-                rcvMsg = Send(YMD);
+                rcvMsg = Send(Order);
             }
             int lastIndex = 0;
             int lastIndex2 = 0;
@@ -607,8 +605,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX1_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX1_C";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX1_C";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -620,8 +618,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX2_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX2_C";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX2_C";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -633,8 +631,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX3_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX3_C";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX3_C";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -646,8 +644,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX4_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX4_C";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX4_C";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -662,8 +660,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX1_CDR_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX1_CDR";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX1_CDR";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -676,8 +674,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX2_CDR_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX2_CDR";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX2_CDR";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -689,8 +687,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX3_CDR_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX3_CDR";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX3_CDR";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -702,8 +700,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_TX4_CDR_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_TX4_CDR";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_TX4_CDR";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }
@@ -718,8 +716,8 @@ namespace Simple_Simple_management_tool
         /// <param name="modelnum">模块号</param>
         public int _100G_A1_RX1_CDR_SetControl(int SlotIndex, int Control, int modelnum)
         {
-            string YMD = "M" + modelnum.ToString("00") + "_RX1_CDR";
-            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + YMD + "_" + Control + "]>";
+            string Command = "M" + modelnum.ToString("00") + "_RX1_CDR";
+            string sndMsg = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][" + Command + "_" + Control + "]>";
             string rcvMsg = Send(sndMsg);
             return 0;
         }

@@ -497,9 +497,7 @@ namespace Simple_Simple_management_tool
             string ret = Send(orderS);//返回结果
 
             string[] strRet = ret.Split('_');
-            string jg = strRet.Length > 2 ? strRet[2].ToString() : "";
-
-            return jg;
+            return strRet.Length > 2 ? strRet[2] : "";
         }
         #endregion
 

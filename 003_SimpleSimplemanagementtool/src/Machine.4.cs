@@ -395,9 +395,9 @@ namespace Simple_Simple_management_tool
                     case 13:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
-                            ModelOPD oeo = new ModelOPD(SlotIndex);
-                            htBoard.Add(SlotIndex, oeo);
-                            oeo.OnUpdateRecord += new ModelOPD.dgUpdateRecord(Record);
+                            ModelOPD opd = new ModelOPD(SlotIndex);
+                            htBoard.Add(SlotIndex, opd);
+                            opd.OnUpdateRecord += new ModelOPD.dgUpdateRecord(Record);
                         }
                         else
                         {
@@ -410,9 +410,9 @@ namespace Simple_Simple_management_tool
                     case 17:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
-                            ModelYEDFA edfa = new ModelYEDFA(SlotIndex);
-                            htBoard.Add(SlotIndex, edfa);
-                            edfa.OnUpdateRecord += new ModelYEDFA.dgUpdateRecord(Record);
+                            ModelYEDFA yedfa = new ModelYEDFA(SlotIndex);
+                            htBoard.Add(SlotIndex, yedfa);
+                            yedfa.OnUpdateRecord += new ModelYEDFA.dgUpdateRecord(Record);
                         }
                         else
                         {
@@ -425,9 +425,9 @@ namespace Simple_Simple_management_tool
                     case 18:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
-                            ModelVOA edfa = new ModelVOA(MachineIP, SlotIndex);
-                            htBoard.Add(SlotIndex, edfa);
-                            edfa.OnUpdateRecord += new ModelVOA.dgUpdateRecord(Record);
+                            ModelVOA voa = new ModelVOA(MachineIP, SlotIndex);
+                            htBoard.Add(SlotIndex, voa);
+                            voa.OnUpdateRecord += new ModelVOA.dgUpdateRecord(Record);
                         }
                         else
                         {
@@ -455,8 +455,8 @@ namespace Simple_Simple_management_tool
                     case 19:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
-                            ModelTDCM edfa = new ModelTDCM(MachineIP, SlotIndex);
-                            htBoard.Add(SlotIndex, edfa);                           
+                            ModelTDCM tdcm = new ModelTDCM(MachineIP, SlotIndex);
+                            htBoard.Add(SlotIndex, tdcm);                           
                         }
                         else
                         {
@@ -469,9 +469,9 @@ namespace Simple_Simple_management_tool
                     case 20:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
-                            ModelOPM edfa = new ModelOPM(MachineIP, SlotIndex);
-                            htBoard.Add(SlotIndex, edfa);
-                            edfa.OnUpdateRecord += new ModelOPM.dgUpdateRecord(Record);
+                            ModelOPM opm = new ModelOPM(MachineIP, SlotIndex);
+                            htBoard.Add(SlotIndex, opm);
+                            opm.OnUpdateRecord += new ModelOPM.dgUpdateRecord(Record);
                         }
                         else
                         {
@@ -484,9 +484,9 @@ namespace Simple_Simple_management_tool
                     case 21:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
-                            Model100G olp = new Model100G(SlotIndex);
-                            htBoard.Add(SlotIndex, olp);
-                            olp.OnUpdateRecord += new Model100G.dgUpdateRecord(Record);
+                            Model100G g100 = new Model100G(SlotIndex);
+                            htBoard.Add(SlotIndex, g100);
+                            g100.OnUpdateRecord += new Model100G.dgUpdateRecord(Record);
                         }
                         else
                         {
@@ -521,22 +521,22 @@ namespace Simple_Simple_management_tool
                         if(strTemp.Length > 1)
                             nmu.SlotCount = Convert.ToInt32(strTemp[1]);
 
-                        string vif = "";
+                        string presence = "";
                         if (strTemp.Length > 2)
-                            vif = strTemp[2];
-                        bool num = false;
-                        for (int n = 3; n < strTemp.Length && n - 3 < vif.Length; n++)
+                            presence = strTemp[2];
+                        bool boardAdded = false;
+                        for (int n = 3; n < strTemp.Length && n - 3 < presence.Length; n++)
                         {
                             int slot = n - 3 + 1;
-                            if (vif[n - 3] == '1')
+                            if (presence[n - 3] == '1')
                             {
                                 string b = strTemp[n];
                                 if (b != "0000")
                                 {
-                                    bool one = this.UpdateNMUBoard(b, slot);
-                                    if (one == true)
+                                    bool added = this.UpdateNMUBoard(b, slot);
+                                    if (added == true)
                                     {
-                                        num = true;
+                                        boardAdded = true;
                                     }
                                 }
                             }
@@ -548,12 +548,12 @@ namespace Simple_Simple_management_tool
                         foreach (object key in new ArrayList(htBoard.Keys))
                         {
                             int slot = (int)key;
-                            if (slot > vif.Length)
+                            if (slot > presence.Length)
                             {
                                 htBoard.Remove(slot);
                             }
                         }
-                        if (num == true)
+                        if (boardAdded == true)
                         {
                             if (OnUpdateBoard != null)
                             {
@@ -756,10 +756,10 @@ namespace Simple_Simple_management_tool
         {
             try
             {
-                Object key = this.htBoard[SlotIndex];
-                if (key is ModelOLP)
+                Object board = this.htBoard[SlotIndex];
+                if (board is ModelOLP)
                 {
-                    ModelOLP olp = (ModelOLP)key;
+                    ModelOLP olp = (ModelOLP)board;
 
                     String[] strTemp = strOrder.Split('_');
                     switch (strTemp[0])

@@ -230,7 +230,7 @@ namespace Simple_Simple_management_tool
                 object board = htBoard[SlotIndex];
                 if (board is ModelOEO)
                 {
-                    ModelOEO eoe = (ModelOEO)board;
+                    ModelOEO oeo = (ModelOEO)board;
                     string[] strArr = strOrder.Split('_');
                     #region
                     switch (strArr[0])
@@ -239,45 +239,45 @@ namespace Simple_Simple_management_tool
                         case "B":
                             if (strArr.Length > 1)
                             {
-                                eoe.SlotIndex = Convert.ToInt32(strArr[1]);
+                                oeo.SlotIndex = Convert.ToInt32(strArr[1]);
                             }
                             if (strArr.Length > 4)
                             {
-                                eoe.SoftwareVersion = strArr[4];
+                                oeo.SoftwareVersion = strArr[4];
                             }
                             if (strArr.Length > 5)
                             {
-                                eoe.HardwareVersion = strArr[5];
+                                oeo.HardwareVersion = strArr[5];
                             }
                             break;
                         case "SV":
                             if (strArr.Length > 1)
                             {
-                                eoe.SoftwareVersion = strArr[1];
+                                oeo.SoftwareVersion = strArr[1];
                             }
                             break;
                         case "HV":
                             if (strArr.Length > 1)
                             {
-                                eoe.HardwareVersion = strArr[1];
+                                oeo.HardwareVersion = strArr[1];
                             }
                             break;
                         case "SN":
                             if (strArr.Length > 1)
                             {
-                                eoe.SN = strArr[1];
+                                oeo.SN = strArr[1];
                             }
                             break;
                         case "MD":
                             if (strArr.Length > 1)
                             {
-                                DateTime.TryParse(strArr[1], out eoe.FactoryDate);
+                                DateTime.TryParse(strArr[1], out oeo.FactoryDate);
                             }
                             break;
                         case "DT":
                             if (strArr.Length > 1)
                             {
-                                eoe.DT = strArr[1];
+                                oeo.DT = strArr[1];
                             }
                             break;
                         #endregion
@@ -288,43 +288,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M1 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M1 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C1 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C1 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical1 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical1 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA1 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA1 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -339,43 +339,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M2 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M2 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C2 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C2 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical2 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical2 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA2 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA2 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -390,43 +390,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M3 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M3 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C3 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C3 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical3 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical3 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA3 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA3 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -441,43 +441,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M4 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M4 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C4 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C4 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical4 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical4 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA4 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA4 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -492,43 +492,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M5 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M5 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C5 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C5 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical5 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical5 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA5 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA5 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -543,43 +543,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M6 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M6 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C6 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C6 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical6 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical6 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA6 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA6 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -594,43 +594,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M7 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M7 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C7 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C7 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical7 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical7 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA7 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA7 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;
@@ -645,43 +645,43 @@ namespace Simple_Simple_management_tool
                                 switch (strArr[1])
                                 {
                                     case "RXP":
-                                        eoe.Value_PowerIn8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerIn8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "RXPA":
-                                        eoe.Value_PowerInAlm8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerInAlm8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXP":
-                                        eoe.Value_PowerOut8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOut8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TXPA":
-                                        eoe.Value_PowerOutAlm8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_PowerOutAlm8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "T":
-                                        eoe.Value_MTV8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTV8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TA":
-                                        eoe.Value_MTVAlm8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_MTVAlm8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "R":
-                                        eoe.Value_R8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_R8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "TD":
-                                        eoe.Value_D8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_D8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "M":
-                                        eoe.Value_M8 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_M8 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "PC":
-                                        eoe.Value_C8 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_C8 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "W":
-                                        eoe.Value_W8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_W8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     case "MS":
-                                        eoe.Value_hasoptical8 = Convert.ToInt16(strArr[2]);
+                                        oeo.Value_hasoptical8 = Convert.ToInt16(strArr[2]);
                                         break;
                                     case "RXA":
-                                        eoe.Value_RXA8 = Convert.ToDecimal(strArr[2]);
+                                        oeo.Value_RXA8 = Convert.ToDecimal(strArr[2]);
                                         break;
                                     default:
                                         break;

@@ -21,7 +21,7 @@ namespace Simple_Simple_management_tool
                             if (C.Length > 4) { sBoard.SoftwareVersion = C[4]; }
                             if (C.Length > 5) { sBoard.HardwareVersion = C[5]; }
                             break;
-                        case "STATUS": if (C.Length > 1) { sBoard.STATUS = Convert.ToInt32(C[1].ToString()); } break;
+                        case "STATUS": if (C.Length > 1) { sBoard.STATUS = Convert.ToInt32(C[1]); } break;
                         case "INPUT": if (C.Length > 1) { sBoard.Value_INPUT = Convert.ToDecimal(C[1]); } break;
                         case "OUTPUT": if (C.Length > 1) { sBoard.Value_OUTPUT = Convert.ToDecimal(C[1]); } break;
                         case "ILT": if (C.Length > 1) { sBoard.Value_ILT = Convert.ToDecimal(C[1]); } break;

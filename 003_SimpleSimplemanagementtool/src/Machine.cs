@@ -653,18 +653,18 @@ namespace Simple_Simple_management_tool
                 Object htbtemp = htBoard[SlotIndex];
                 if (htbtemp is ModelOEO)
                 {
-                    ModelOEO edfaTemp = (ModelOEO)htbtemp;
-                    if (edfaTemp.MTVAlm1 == 0 || edfaTemp.MTVAlm2 == 0 || edfaTemp.MTVAlm3 == 0 || edfaTemp.MTVAlm4 == 0 ||
-                        edfaTemp.MTVAlm5 == 0 || edfaTemp.MTVAlm6 == 0 || edfaTemp.MTVAlm7 == 0 || edfaTemp.MTVAlm8 == 0 ||
-                        edfaTemp.PowerOutAlm1 == 0 || edfaTemp.PowerOutAlm2 == 0 || edfaTemp.PowerOutAlm3 == 0 || edfaTemp.PowerOutAlm4 == 0 ||
-                        edfaTemp.PowerOutAlm5 == 0 || edfaTemp.PowerOutAlm6 == 0 || edfaTemp.PowerOutAlm7 == 0 || edfaTemp.PowerOutAlm8 == 0 ||
-                        edfaTemp.PowerInAlm1 == 0 || edfaTemp.PowerInAlm2 == 0 || edfaTemp.PowerInAlm3 == 0 || edfaTemp.PowerInAlm4 == 0 ||
-                        edfaTemp.PowerInAlm5 == 0 || edfaTemp.PowerInAlm6 == 0 || edfaTemp.PowerInAlm7 == 0 || edfaTemp.PowerInAlm8 == 0)
+                    ModelOEO oeoTemp = (ModelOEO)htbtemp;
+                    if (oeoTemp.MTVAlm1 == 0 || oeoTemp.MTVAlm2 == 0 || oeoTemp.MTVAlm3 == 0 || oeoTemp.MTVAlm4 == 0 ||
+                        oeoTemp.MTVAlm5 == 0 || oeoTemp.MTVAlm6 == 0 || oeoTemp.MTVAlm7 == 0 || oeoTemp.MTVAlm8 == 0 ||
+                        oeoTemp.PowerOutAlm1 == 0 || oeoTemp.PowerOutAlm2 == 0 || oeoTemp.PowerOutAlm3 == 0 || oeoTemp.PowerOutAlm4 == 0 ||
+                        oeoTemp.PowerOutAlm5 == 0 || oeoTemp.PowerOutAlm6 == 0 || oeoTemp.PowerOutAlm7 == 0 || oeoTemp.PowerOutAlm8 == 0 ||
+                        oeoTemp.PowerInAlm1 == 0 || oeoTemp.PowerInAlm2 == 0 || oeoTemp.PowerInAlm3 == 0 || oeoTemp.PowerInAlm4 == 0 ||
+                        oeoTemp.PowerInAlm5 == 0 || oeoTemp.PowerInAlm6 == 0 || oeoTemp.PowerInAlm7 == 0 || oeoTemp.PowerInAlm8 == 0)
                     {
-                        edfaTemp.State = 2;
+                        oeoTemp.State = 2;
                     }
                     else
-                        edfaTemp.State = 1;
+                        oeoTemp.State = 1;
                 }
             }
             else
@@ -672,8 +672,8 @@ namespace Simple_Simple_management_tool
                 Object htbtemp = htBoard[SlotIndex];
                 if (htbtemp is ModelOEO)
                 {
-                    ModelOEO edfaTemp = (ModelOEO)htbtemp;
-                    edfaTemp.State = 3;
+                    ModelOEO oeoTemp = (ModelOEO)htbtemp;
+                    oeoTemp.State = 3;
                 }
             }
         }
@@ -765,13 +765,13 @@ namespace Simple_Simple_management_tool
                 Object htbtemp = htBoard[SlotIndex];
                 if (htbtemp is ModelVOA)
                 {
-                    ModelVOA olpTemp = (ModelVOA)htbtemp;
-                    if (olpTemp.StateVOA1 == 169 || olpTemp.StateVOA2 == 170 || olpTemp.StateVOA3 == 171 || olpTemp.StateVOA4 == 172)
+                    ModelVOA voaTemp = (ModelVOA)htbtemp;
+                    if (voaTemp.StateVOA1 == 169 || voaTemp.StateVOA2 == 170 || voaTemp.StateVOA3 == 171 || voaTemp.StateVOA4 == 172)
                     {
-                        olpTemp.State = 2;
+                        voaTemp.State = 2;
                     }
                     else
-                        olpTemp.State = 1;
+                        voaTemp.State = 1;
                 }
             }
             else
@@ -779,8 +779,8 @@ namespace Simple_Simple_management_tool
                 Object htbtemp = htBoard[SlotIndex];
                 if (htbtemp is ModelVOA)
                 {
-                    ModelVOA olpTemp = (ModelVOA)htbtemp;
-                    olpTemp.State = 3;
+                    ModelVOA voaTemp = (ModelVOA)htbtemp;
+                    voaTemp.State = 3;
                 }
             }
         }
