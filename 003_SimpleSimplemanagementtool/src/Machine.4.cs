@@ -1,4 +1,3 @@
-using Simple_Simple_management_tool;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Simple_Simple_management_tool;
 using System;
 
 namespace Simple_Simple_management_tool
@@ -19,7 +18,7 @@ namespace Simple_Simple_management_tool
 
         public delegate void dgUpdateRecord(int clear, int number, string Description, DateTime time);
 
-        public ModelEDFA.dgUpdateRecord OnUpdateRecord;
+        public dgUpdateRecord OnUpdateRecord;
 
         public string DT = "";
 
@@ -101,23 +100,19 @@ namespace Simple_Simple_management_tool
             {
                 if ((value <= this.PIA.GetValueOrDefault()) & (this.PIA != null) & (this.PowerIn != null))
                 {
-                    bool flag = this.State_PowerIn != 15;
-                    if (flag)
+                    if (this.State_PowerIn != 15)
                     {
-                        bool flag2 = int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
-                        bool flag3 = this.number == 10;
-                        if (flag3)
+                        int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
+                        if (this.number == 10)
                         {
-                            bool flag4 = this.OnUpdateRecord != null;
-                            if (flag4)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, 1, "EDFA input alarm", DateTime.Now);
                             }
                         }
                         else
                         {
-                            bool flag5 = this.OnUpdateRecord != null;
-                            if (flag5)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, this.number + 1, "EDFA input alarm", DateTime.Now);
                             }
@@ -127,23 +122,19 @@ namespace Simple_Simple_management_tool
                 }
                 else
                 {
-                    bool flag6 = this.State_PowerIn == 15;
-                    if (flag6)
+                    if (this.State_PowerIn == 15)
                     {
-                        bool flag7 = int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
-                        bool flag8 = this.number == 10;
-                        if (flag8)
+                        int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
+                        if (this.number == 10)
                         {
-                            bool flag9 = this.OnUpdateRecord != null;
-                            if (flag9)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, 1, "EDFA input recovery", DateTime.Now);
                             }
                         }
                         else
                         {
-                            bool flag10 = this.OnUpdateRecord != null;
-                            if (flag10)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, this.number + 1, "EDFA input recovery", DateTime.Now);
                             }
@@ -151,7 +142,7 @@ namespace Simple_Simple_management_tool
                     }
                     this.State_PowerIn = 26;
                 }
-                this.PowerIn = new decimal?(value);
+                this.PowerIn = value;
             }
         }
 
@@ -165,23 +156,19 @@ namespace Simple_Simple_management_tool
             {
                 if ((value <= this.POA.GetValueOrDefault()) & (this.POA != null) & (this.PowerOut != null))
                 {
-                    bool flag = this.State_PowerOut != 16;
-                    if (flag)
+                    if (this.State_PowerOut != 16)
                     {
-                        bool flag2 = int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
-                        bool flag3 = this.number == 10;
-                        if (flag3)
+                        int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
+                        if (this.number == 10)
                         {
-                            bool flag4 = this.OnUpdateRecord != null;
-                            if (flag4)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, 1, "EDFA output alarm", DateTime.Now);
                             }
                         }
                         else
                         {
-                            bool flag5 = this.OnUpdateRecord != null;
-                            if (flag5)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, this.number + 1, "EDFA output alarm", DateTime.Now);
                             }
@@ -191,23 +178,19 @@ namespace Simple_Simple_management_tool
                 }
                 else
                 {
-                    bool flag6 = this.State_PowerOut == 16;
-                    if (flag6)
+                    if (this.State_PowerOut == 16)
                     {
-                        bool flag7 = int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
-                        bool flag8 = this.number == 10;
-                        if (flag8)
+                        int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
+                        if (this.number == 10)
                         {
-                            bool flag9 = this.OnUpdateRecord != null;
-                            if (flag9)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, 1, "EDFA output recovery", DateTime.Now);
                             }
                         }
                         else
                         {
-                            bool flag10 = this.OnUpdateRecord != null;
-                            if (flag10)
+                            if (this.OnUpdateRecord != null)
                             {
                                 this.OnUpdateRecord(0, this.number + 1, "EDFA output recovery", DateTime.Now);
                             }
@@ -215,7 +198,7 @@ namespace Simple_Simple_management_tool
                     }
                     this.State_PowerOut = 27;
                 }
-                this.PowerOut = new decimal?(value);
+                this.PowerOut = value;
             }
         }
 
@@ -227,7 +210,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.Gain = new decimal?(value);
+                this.Gain = value;
             }
         }
 
@@ -239,7 +222,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.Power = new decimal?(value);
+                this.Power = value;
             }
         }
 
@@ -251,7 +234,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PSW = new int?(value);
+                this.PSW = value;
             }
         }
 
@@ -263,7 +246,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.MTV = new decimal?(value);
+                this.MTV = value;
             }
         }
 
@@ -275,7 +258,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.MTU = new decimal?(value);
+                this.MTU = value;
             }
         }
 
@@ -287,7 +270,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.MTD = new decimal?(value);
+                this.MTD = value;
             }
         }
 
@@ -299,7 +282,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PTV = new decimal?(value);
+                this.PTV = value;
             }
         }
 
@@ -311,7 +294,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PTU = new decimal?(value);
+                this.PTU = value;
             }
         }
 
@@ -323,7 +306,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PTD = new decimal?(value);
+                this.PTD = value;
             }
         }
 
@@ -335,7 +318,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PPV = new decimal?(value);
+                this.PPV = value;
             }
         }
 
@@ -347,7 +330,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PIA = new decimal?(value);
+                this.PIA = value;
             }
         }
 
@@ -359,7 +342,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.POA = new decimal?(value);
+                this.POA = value;
             }
         }
 
@@ -371,7 +354,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.MPV = new decimal?(value);
+                this.MPV = value;
             }
         }
 
@@ -383,7 +366,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.PIV = new decimal?(value);
+                this.PIV = value;
             }
         }
 
@@ -395,7 +378,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.TEC = new decimal?(value);
+                this.TEC = value;
             }
         }
 
@@ -407,7 +390,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.AlarmPutIn = new int?(value);
+                this.AlarmPutIn = value;
             }
         }
 
@@ -419,7 +402,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.AlarmPutOut = new int?(value);
+                this.AlarmPutOut = value;
             }
         }
 
@@ -431,7 +414,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.AlarmTModule = new int?(value);
+                this.AlarmTModule = value;
             }
         }
 
@@ -443,7 +426,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.AlarmTPump = new int?(value);
+                this.AlarmTPump = value;
             }
         }
 
@@ -455,7 +438,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.AlarmEPump = new int?(value);
+                this.AlarmEPump = value;
             }
         }
 
@@ -467,7 +450,7 @@ namespace Simple_Simple_management_tool
             }
             set
             {
-                this.Online = new int?(value);
+                this.Online = value;
             }
         }
 

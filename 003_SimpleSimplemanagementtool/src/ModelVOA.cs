@@ -8,7 +8,6 @@
  * OnUpdateRecord before alarm values are set: a transition seen without a subscriber still moves
  * the marker and is never reported.
  */
-using Simple_Simple_management_tool;
 using System;
 using System.Configuration;
 

@@ -7,7 +7,6 @@
  * derived from the Number app setting to OnUpdateRecord. Callers must set the flag before the
  * matching power value, because the setter reads whatever flag is stored at that moment.
  */
-using Simple_Simple_management_tool;
 using System;
 using System.Configuration;
 using System.Linq;
