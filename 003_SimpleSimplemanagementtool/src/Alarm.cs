@@ -73,7 +73,7 @@ namespace Simple_Simple_management_tool
         {
             DateTime? MaxTime = null;
             #region
-            Machine mac = (Machine)Form1.m;
+            Machine mac = Form1.m;
             if (mac != null)
             {
                 //Record保存配置文件时不读取，见Machine.Record

@@ -298,7 +298,7 @@ namespace Simple_Simple_management_tool
             DataDictionary.enum100G光模块发光控制 control;
             if (SettingInput.Confirm(Enum.TryParse(发光控制值[i, k].Text, out control), 发光控制值[i, k], 模块[i] + " TX" + (k + 1) + " emit control"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 Func<int, int, int, int>[,] SetControl = {
                     { m._100G_A1_TX1_SetControl, m._100G_A1_TX2_SetControl, m._100G_A1_TX3_SetControl, m._100G_A1_TX4_SetControl },
                     { m._100G_A2_TX1_SetControl, m._100G_A2_TX2_SetControl, m._100G_A2_TX3_SetControl, m._100G_A2_TX4_SetControl },
@@ -315,7 +315,7 @@ namespace Simple_Simple_management_tool
             DataDictionary.enum100G光模块CDR控制 control;
             if (SettingInput.Confirm(Enum.TryParse(TXCDR控制值[i, k].Text, out control), TXCDR控制值[i, k], 模块[i] + " TX" + (k + 1) + " CDR control"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 Func<int, int, int, int>[,] SetControl = {
                     { m._100G_A1_TX1_CDR_SetControl, m._100G_A1_TX2_CDR_SetControl, m._100G_A1_TX3_CDR_SetControl, m._100G_A1_TX4_CDR_SetControl },
                     { m._100G_A2_TX1_CDR_SetControl, m._100G_A2_TX2_CDR_SetControl, m._100G_A2_TX3_CDR_SetControl, m._100G_A2_TX4_CDR_SetControl },
@@ -332,7 +332,7 @@ namespace Simple_Simple_management_tool
             DataDictionary.enum100G光模块CDR控制 control;
             if (SettingInput.Confirm(Enum.TryParse(RXCDR控制值[i, k].Text, out control), RXCDR控制值[i, k], 模块[i] + " RX" + (k + 1) + " CDR control"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 Func<int, int, int, int>[,] SetControl = {
                     { m._100G_A1_RX1_CDR_SetControl, m._100G_A1_RX2_CDR_SetControl, m._100G_A1_RX3_CDR_SetControl, m._100G_A1_RX4_CDR_SetControl },
                     { m._100G_A2_RX1_CDR_SetControl, m._100G_A2_RX2_CDR_SetControl, m._100G_A2_RX3_CDR_SetControl, m._100G_A2_RX4_CDR_SetControl },
@@ -348,7 +348,7 @@ namespace Simple_Simple_management_tool
             DataDictionary.enum100G光模块工作模式 mode;
             if (SettingInput.Confirm(Enum.TryParse(工作模式值[i].Text, out mode), 工作模式值[i], 模块[i] + " work mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 Func<int, int, int, int>[] SetWorkMode = { m._100G_A1_SetWorkMode, m._100G_A2_SetWorkMode, m._100G_B1_SetWorkMode, m._100G_B2_SetWorkMode };
                 SetWorkMode[i](SlotIndex, (int)mode, (int)模块[i]);
             }

@@ -124,7 +124,7 @@ namespace Simple_Simple_management_tool
                     DialogResult dr = MessageBox.Show("Are you sure you want to change gain?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (dr == DialogResult.OK)
                     {
-                        Machine m = (Machine)Form1.m;
+                        Machine m = Form1.m;
                         m.EDFAGain(SlotIndex, gain);
                     }
                     增益调节值.ReadOnly = true;
@@ -154,7 +154,7 @@ namespace Simple_Simple_management_tool
                     DialogResult dr = MessageBox.Show("Are you sure you want to change output power?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (dr == DialogResult.OK)
                     {
-                        Machine m = (Machine)Form1.m;
+                        Machine m = Form1.m;
                         m.EDFAPower(SlotIndex, power);
                     }
                     输出调节值.ReadOnly = true;
@@ -180,7 +180,7 @@ namespace Simple_Simple_management_tool
                     DialogResult dr = MessageBox.Show("Are you sure you want to close pump?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (dr == DialogResult.OK)
                     {
-                        Machine m = (Machine)Form1.m;
+                        Machine m = Form1.m;
                         m.EDFASwitch(SlotIndex, flag);
                     }
                 }
@@ -190,7 +190,7 @@ namespace Simple_Simple_management_tool
                     DialogResult dr = MessageBox.Show("Are you sure you want to open pump?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (dr == DialogResult.OK)
                     {
-                        Machine m = (Machine)Form1.m;
+                        Machine m = Form1.m;
                         m.EDFASwitch(SlotIndex, flag);
                     }
                 }

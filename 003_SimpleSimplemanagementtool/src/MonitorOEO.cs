@@ -158,7 +158,7 @@ namespace Simple_Simple_management_tool
                 DialogResult dr = MessageBox.Show("Are you sure you want to change control of module " + modelnum.ToString() + "?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    Machine m = (Machine)Form1.m;
+                    Machine m = Form1.m;
                     m.OEOSetControl(SlotIndex, 控制选择.SelectedIndex + 1, modelnum);
                 }
             }
@@ -177,7 +177,7 @@ namespace Simple_Simple_management_tool
                 DialogResult dr = MessageBox.Show("Are you sure you want to change mode of module " + modelnum.ToString() + "?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    Machine m = (Machine)Form1.m;
+                    Machine m = Form1.m;
                     m.OEOSetMode(SlotIndex, 模式选择.SelectedIndex, modelnum);
                 }
             }
@@ -194,7 +194,7 @@ namespace Simple_Simple_management_tool
             bool legal = int.TryParse(模块选择.Text, out modelnum) && decimal.TryParse(RXA值.Text, out rxa);
             if (SettingInput.Confirm(legal, RXA值, "RXA of module " + modelnum.ToString()))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OEOSetRXA(SlotIndex, rxa, modelnum);
             }
         }

@@ -135,7 +135,7 @@ namespace Simple_Simple_management_tool
         {
             if (SettingInput.Confirm(工作模式设置值.SelectedIndex >= 0, 工作模式设置值, "work mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetWorkModel(SlotIndex, 工作模式设置值.SelectedIndex + 1);
             }
         }
@@ -144,7 +144,7 @@ namespace Simple_Simple_management_tool
         {
             if (SettingInput.Confirm(工作路由设置值.SelectedIndex >= 0, 工作路由设置值, "work line"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetWorkLine(SlotIndex, 工作路由设置值.SelectedIndex + 1);
             }
         }
@@ -154,7 +154,7 @@ namespace Simple_Simple_management_tool
             decimal value = 0;
             if (SettingInput.Confirm(decimal.TryParse(R1切换门限设置值.Text, out value), R1切换门限设置值, "R1 switch threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetR1Change(SlotIndex, value);
             }
         }
@@ -164,7 +164,7 @@ namespace Simple_Simple_management_tool
             decimal value = 0;
             if (SettingInput.Confirm(decimal.TryParse(R2切换门限设置值.Text, out value), R2切换门限设置值, "R2 switch threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetR2Change(SlotIndex, value);
             }
         }
@@ -174,7 +174,7 @@ namespace Simple_Simple_management_tool
             decimal value = 0;
             if (SettingInput.Confirm(decimal.TryParse(R1告警门限设置值.Text, out value), R1告警门限设置值, "R1 alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetR1Alarm(SlotIndex, value);
             }
         }
@@ -184,7 +184,7 @@ namespace Simple_Simple_management_tool
             decimal value = 0;
             if (SettingInput.Confirm(decimal.TryParse(R2告警门限设置值.Text, out value), R2告警门限设置值, "R2 alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetR2Alarm(SlotIndex, value);
             }
         }
@@ -194,7 +194,7 @@ namespace Simple_Simple_management_tool
             decimal value = 0;
             if (SettingInput.Confirm(decimal.TryParse(TX告警门限设置值.Text, out value), TX告警门限设置值, "TX alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetTXAlarm(SlotIndex, value);
             }
         }
@@ -203,7 +203,7 @@ namespace Simple_Simple_management_tool
         {
             if (SettingInput.Confirm(回切模式设置值.SelectedIndex >= 0, 回切模式设置值, "change-back mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetChangeBackModel(SlotIndex, 回切模式设置值.SelectedIndex);
             }
         }
@@ -213,7 +213,7 @@ namespace Simple_Simple_management_tool
             int value = 0;
             if (SettingInput.Confirm(int.TryParse(回切延时设置值.Text, out value), 回切延时设置值, "change-back delay"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetChangeBackDelay(SlotIndex, value);
             }
         }
@@ -223,7 +223,7 @@ namespace Simple_Simple_management_tool
             int value = 0;
             if (SettingInput.Confirm(int.TryParse(切换延时设置值.Text, out value), 切换延时设置值, "switch delay"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetChageDelay(SlotIndex, value);
             }
         }
@@ -233,7 +233,7 @@ namespace Simple_Simple_management_tool
             int value = 0;
             if (SettingInput.Confirm(int.TryParse(手动转自动时间设置值.Text, out value), 手动转自动时间设置值, "manual-to-auto time"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPSetHandToAutoTime(SlotIndex, value);
             }
         }
@@ -243,7 +243,7 @@ namespace Simple_Simple_management_tool
             DialogResult dr = MessageBox.Show("Are you sure you want to reset the board?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             if (dr == DialogResult.OK)
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OLPReset(SlotIndex);
             }
         }

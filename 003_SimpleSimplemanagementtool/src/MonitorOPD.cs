@@ -85,7 +85,7 @@ namespace Simple_Simple_management_tool
             int channel = 通道选择.SelectedIndex + 1;
             if (SettingInput.Confirm(int.TryParse(波长设置值.Text, out w), 波长设置值, "channel " + channel + " wavelength"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OPD_W_SetControl(SlotIndex, w, channel);
             }
         }

@@ -81,7 +81,7 @@ namespace Simple_Simple_management_tool
             decimal rx = 0;
             if (SettingInput.Confirm(decimal.TryParse(接收门限设置值.Text, out rx), 接收门限设置值, "RX threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.OPMRX(SlotIndex, rx);
             }
         }

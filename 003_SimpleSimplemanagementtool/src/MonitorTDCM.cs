@@ -83,7 +83,7 @@ namespace Simple_Simple_management_tool
             int sds = 0;
             if (SettingInput.Confirm(int.TryParse(色散调节值.Text, out sds), 色散调节值, "dispersion"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.TDCMSDS(SlotIndex, sds);
             }
         }
@@ -92,7 +92,7 @@ namespace Simple_Simple_management_tool
             decimal sch = 0;
             if (SettingInput.Confirm(decimal.TryParse(通道调节值.Text, out sch), 通道调节值, "channel"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.TDCMSCH(SlotIndex, sch);
             }
         }

@@ -115,7 +115,7 @@ namespace Simple_Simple_management_tool
             decimal power = 0;
             if (SettingInput.Confirm(decimal.TryParse(功率调节值1.Text, out power), 功率调节值1, "VOA1 output power"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA1Power(SlotIndex, power);
             }
         }
@@ -124,7 +124,7 @@ namespace Simple_Simple_management_tool
             decimal attn = 0;
             if (SettingInput.Confirm(decimal.TryParse(衰减调节值1.Text, out attn), 衰减调节值1, "VOA1 attenuation"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA1Attn(SlotIndex, attn);
             }
         }
@@ -133,7 +133,7 @@ namespace Simple_Simple_management_tool
             decimal alarm = 0;
             if (SettingInput.Confirm(decimal.TryParse(门限调节值1.Text, out alarm), 门限调节值1, "VOA1 alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA1Alarm(SlotIndex, alarm);
             }
         }
@@ -142,7 +142,7 @@ namespace Simple_Simple_management_tool
             int mode = WorkModeValue(模式调节值1.Text);
             if (SettingInput.Confirm(mode >= 0, 模式调节值1, "VOA1 work mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA1WorkMode(SlotIndex, mode);
             }
         }
@@ -151,7 +151,7 @@ namespace Simple_Simple_management_tool
             decimal power = 0;
             if (SettingInput.Confirm(decimal.TryParse(功率调节值2.Text, out power), 功率调节值2, "VOA2 output power"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA2Power(SlotIndex, power);
             }
         }
@@ -160,7 +160,7 @@ namespace Simple_Simple_management_tool
             decimal attn = 0;
             if (SettingInput.Confirm(decimal.TryParse(衰减调节值2.Text, out attn), 衰减调节值2, "VOA2 attenuation"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA2Attn(SlotIndex, attn);
             }
         }
@@ -169,7 +169,7 @@ namespace Simple_Simple_management_tool
             decimal alarm = 0;
             if (SettingInput.Confirm(decimal.TryParse(门限调节值2.Text, out alarm), 门限调节值2, "VOA2 alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA2Alarm(SlotIndex, alarm);
             }
         }
@@ -178,7 +178,7 @@ namespace Simple_Simple_management_tool
             int mode = WorkModeValue(模式调节值2.Text);
             if (SettingInput.Confirm(mode >= 0, 模式调节值2, "VOA2 work mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA2WorkMode(SlotIndex, mode);
             }
         }
@@ -187,7 +187,7 @@ namespace Simple_Simple_management_tool
             decimal power = 0;
             if (SettingInput.Confirm(decimal.TryParse(功率调节值3.Text, out power), 功率调节值3, "VOA3 output power"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA3Power(SlotIndex, power);
             }
         }
@@ -196,7 +196,7 @@ namespace Simple_Simple_management_tool
             decimal attn = 0;
             if (SettingInput.Confirm(decimal.TryParse(衰减调节值3.Text, out attn), 衰减调节值3, "VOA3 attenuation"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA3Attn(SlotIndex, attn);
             }
         }
@@ -205,7 +205,7 @@ namespace Simple_Simple_management_tool
             decimal alarm = 0;
             if (SettingInput.Confirm(decimal.TryParse(门限调节值3.Text, out alarm), 门限调节值3, "VOA3 alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA3Alarm(SlotIndex, alarm);
             }
         }
@@ -214,7 +214,7 @@ namespace Simple_Simple_management_tool
             int mode = WorkModeValue(模式调节值3.Text);
             if (SettingInput.Confirm(mode >= 0, 模式调节值3, "VOA3 work mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA3WorkMode(SlotIndex, mode);
             }
         }
@@ -223,7 +223,7 @@ namespace Simple_Simple_management_tool
             decimal power = 0;
             if (SettingInput.Confirm(decimal.TryParse(功率调节值4.Text, out power), 功率调节值4, "VOA4 output power"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA4Power(SlotIndex, power);
             }
         }
@@ -232,7 +232,7 @@ namespace Simple_Simple_management_tool
             decimal attn = 0;
             if (SettingInput.Confirm(decimal.TryParse(衰减调节值4.Text, out attn), 衰减调节值4, "VOA4 attenuation"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA4Attn(SlotIndex, attn);
             }
         }
@@ -241,7 +241,7 @@ namespace Simple_Simple_management_tool
             decimal alarm = 0;
             if (SettingInput.Confirm(decimal.TryParse(门限调节值4.Text, out alarm), 门限调节值4, "VOA4 alarm threshold"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA4Alarm(SlotIndex, alarm);
             }
         }
@@ -250,7 +250,7 @@ namespace Simple_Simple_management_tool
             int mode = WorkModeValue(模式调节值4.Text);
             if (SettingInput.Confirm(mode >= 0, 模式调节值4, "VOA4 work mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.SetVOA4WorkMode(SlotIndex, mode);
             }
         }

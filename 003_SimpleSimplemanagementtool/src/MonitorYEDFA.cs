@@ -107,7 +107,7 @@ namespace Simple_Simple_management_tool
             int mute = 0;
             if (SettingInput.Confirm(int.TryParse(静音设置值.Text, out mute), 静音设置值, "mute"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.YEDFASwitch(SlotIndex, mute);
             }
         }
@@ -116,7 +116,7 @@ namespace Simple_Simple_management_tool
             int mode = 0;
             if (SettingInput.Confirm(int.TryParse(静音模式设置值.Text, out mode), 静音模式设置值, "mute mode"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.YEDFAEnable(SlotIndex, mode);
             }
         }
@@ -125,7 +125,7 @@ namespace Simple_Simple_management_tool
             decimal inlost = 0;
             if (SettingInput.Confirm(decimal.TryParse(输入光衰减设置值.Text, out inlost), 输入光衰减设置值, "INLOST"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.YEDFAINLOST(SlotIndex, inlost);
             }
         }
@@ -134,7 +134,7 @@ namespace Simple_Simple_management_tool
             decimal poa = 0;
             if (SettingInput.Confirm(decimal.TryParse(恒功率设置值.Text, out poa), 恒功率设置值, "POA"))
             {
-                Machine m = (Machine)Form1.m;
+                Machine m = Form1.m;
                 m.YEDFAPOA(SlotIndex, poa);
             }
         }

@@ -246,8 +246,7 @@ namespace Simple_Simple_management_tool
         /// </summary>
         private void GetInfonmu1()
         {
-            Object o = Form1.m;
-            Machine m = (Machine)o;
+            Machine m = Form1.m;
             if (m != null)
             {
                 if (m.nmu.State != 3 && m.switchGetInfo)
@@ -653,8 +652,7 @@ namespace Simple_Simple_management_tool
                 temp = check.Name.Substring(5);
 
                 int.TryParse(temp, out slotno);
-                object o = Form1.m;
-                Machine m = (Machine)o;
+                Machine m = Form1.m;
 
                 if (m != null)
                 {
