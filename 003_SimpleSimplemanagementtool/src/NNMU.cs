@@ -276,8 +276,8 @@ namespace Simple_Simple_management_tool
                         Object o1 = m.htBoard[a];
                         if (o1 is ModelOLP)
                         {
-                            ModelOLP odajuan = (ModelOLP)o1;
-                            State = odajuan.State;
+                            ModelOLP model = (ModelOLP)o1;
+                            State = model.State;
                             switch(State)
                             {
                                 case 1:
@@ -306,8 +306,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelEDFA)
                         {
-                            ModelEDFA odajuan = (ModelEDFA)o1;
-                            State = odajuan.State;
+                            ModelEDFA model = (ModelEDFA)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -336,8 +336,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelOEO)
                         {
-                            ModelOEO odajuan = (ModelOEO)o1;
-                            State = odajuan.State;
+                            ModelOEO model = (ModelOEO)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -366,8 +366,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelYEDFA)
                         {
-                            ModelYEDFA odajuan = (ModelYEDFA)o1;
-                            State = odajuan.State;
+                            ModelYEDFA model = (ModelYEDFA)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -396,8 +396,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelVOA)
                         {
-                            ModelVOA odajuan = (ModelVOA)o1;
-                            State = odajuan.State;
+                            ModelVOA model = (ModelVOA)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -426,8 +426,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelTAWG)
                         {
-                            ModelTAWG odajuan = (ModelTAWG)o1;
-                            State = odajuan.State;
+                            ModelTAWG model = (ModelTAWG)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -456,8 +456,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelOPM)
                         {
-                            ModelOPM odajuan = (ModelOPM)o1;
-                            State = odajuan.State;
+                            ModelOPM model = (ModelOPM)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -486,8 +486,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelTDCM)
                         {
-                            ModelTDCM odajuan = (ModelTDCM)o1;
-                            State = odajuan.State;
+                            ModelTDCM model = (ModelTDCM)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -516,8 +516,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is Model100G)
                         {
-                            Model100G odajuan = (Model100G)o1;
-                            State = odajuan.State;
+                            Model100G model = (Model100G)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -546,8 +546,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelSOA)
                         {
-                            ModelSOA odajuan = (ModelSOA)o1;
-                            State = odajuan.State;
+                            ModelSOA model = (ModelSOA)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
@@ -576,8 +576,8 @@ namespace Simple_Simple_management_tool
                         }
                         else if (o1 is ModelOPD)
                         {
-                            ModelOPD odajuan = (ModelOPD)o1;
-                            State = odajuan.State;
+                            ModelOPD model = (ModelOPD)o1;
+                            State = model.State;
                             switch (State)
                             {
                                 case 1:
