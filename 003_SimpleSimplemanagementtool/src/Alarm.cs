@@ -79,7 +79,7 @@ namespace Simple_Simple_management_tool
                 //Record保存配置文件时不读取，见Machine.Record
                 lock (mac)
                 {
-                    if (mac.nmu.State != 3 && mac.switchGetInfo == true)
+                    if (mac.nmu.State != (int)DataDictionary.enum设备状态.离线 && mac.switchGetInfo == true)
                     {
                         alarm1 = ConfigurationManager.AppSettings["Alarm1"].ToString();
                         DateTime.TryParse(ConfigurationManager.AppSettings["Time1"].ToString(), out t1);

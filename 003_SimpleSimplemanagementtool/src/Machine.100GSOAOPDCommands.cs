@@ -356,7 +356,7 @@ namespace Simple_Simple_management_tool
         {
             string orderS = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][STA_?][B_?]>";
             string ret = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 ret = Send(orderS);
             }
@@ -383,9 +383,9 @@ namespace Simple_Simple_management_tool
                     ModelSOA ProBoard = (ModelSOA)obj;
                     if (ProBoard.Value_AlarmPutIn == 0 || ProBoard.Value_AlarmPutOut == 0 || ProBoard.Value_AlarmTModule == 0 || ProBoard.Value_AlarmTPump == 0 || ProBoard.Value_AlarmEPump == 0)
                     {
-                        ProBoard.State = 2;
+                        ProBoard.State = (int)DataDictionary.enum设备状态.告警;
                     }
-                    else ProBoard.State = 1;// 板在线，无错误
+                    else ProBoard.State = (int)DataDictionary.enum设备状态.正常;// 板在线，无错误
                     ProBoard.Value_Online = 1;
                     
 
@@ -398,7 +398,7 @@ namespace Simple_Simple_management_tool
                 if (obj is ModelSOA)
                 {
                     ModelSOA ProBoard = (ModelSOA)obj;
-                    ProBoard.State = 3; // 板在线，未通信
+                    ProBoard.State = (int)DataDictionary.enum设备状态.离线; // 板在线，未通信
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace Simple_Simple_management_tool
         {
             string orderS = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][STA_?][B_?]>";
             string ret = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 ret = Send(orderS);
             }
@@ -432,7 +432,7 @@ namespace Simple_Simple_management_tool
                 if (obj is ModelOPD)
                 {
                     ModelOPD ProBoard = (ModelOPD)obj;
-                    ProBoard.State = 1;
+                    ProBoard.State = (int)DataDictionary.enum设备状态.正常;
 
                 }
 
@@ -443,7 +443,7 @@ namespace Simple_Simple_management_tool
                 if (obj is ModelOPD)
                 {
                     ModelOPD ProBoard = (ModelOPD)obj;
-                    ProBoard.State = 3; // 板在线，未通信
+                    ProBoard.State = (int)DataDictionary.enum设备状态.离线; // 板在线，未通信
                 }
             }
         }

@@ -203,53 +203,53 @@ namespace Simple_Simple_management_tool
                     case "01":
                         if (strTemp.Substring(2, 2) != "12")
                         {
-                            id = 1;
+                            id = (int)DataDictionary.enum板卡类型.OLP;
                             strBoardName = "OLP" + SlotIndex.ToString();
                         }
                         else
                         {
-                            id = 9;
+                            id = (int)DataDictionary.enum板卡类型.OXC;
                             strBoardName = "OXC" + SlotIndex.ToString();
                         }
                         break;
                     case "03":
                         if (strTemp.Substring(2, 2) == "01")
                         {
-                            id = 2;
+                            id = (int)DataDictionary.enum板卡类型.小型化EDFA;
                             strBoardName = "EDFA";
                         }
                         else if (strTemp.Substring(2, 2) == "02")
                         {
-                            id = 3;
+                            id = (int)DataDictionary.enum板卡类型.SOA;
                             strBoardName = "SOA";
                         }
                         break;
                     case "07":
-                        id = 4;
+                        id = (int)DataDictionary.enum板卡类型.OEO;
                         strBoardName = "OEO" + SlotIndex.ToString();
                         break;
                     case "15":
-                        id = 11;
+                        id = (int)DataDictionary.enum板卡类型.TAWG;
                         strBoardName = "TAWG" + SlotIndex.ToString();
                         break;
                     case "08":
-                        id = 5;
+                        id = (int)DataDictionary.enum板卡类型.红蓝带;
                         strBoardName = "R/B" + SlotIndex.ToString();
                         break;
                     case "16":
                         if (strTemp.Substring(2, 2) == "05")
                         {
-                            id = 18;
+                            id = (int)DataDictionary.enum板卡类型.四路VOA;
                             strBoardName = "4VOA" + SlotIndex.ToString();
                         }
                         else
                         {
-                            id = 12;
+                            id = (int)DataDictionary.enum板卡类型.VOA;
                             strBoardName = "VOA" + SlotIndex.ToString();
                         }
                         break;
                     case "18":
-                        id = 16;
+                        id = (int)DataDictionary.enum板卡类型.DCM;
                         strBoardName = "DCM" + SlotIndex.ToString();
                         break;
                     case "09":
@@ -257,12 +257,12 @@ namespace Simple_Simple_management_tool
                         name = name.Substring(0, 7);
                         if (name == "MD-2304" || name == "8DWDM-M")
                         {
-                            id = 7;
+                            id = (int)DataDictionary.enum板卡类型.DWDM;
                             strBoardName = "DWDM" + SlotIndex.ToString();
                         }
                         else if (name == "MD-1308")
                         {
-                            id = 6;
+                            id = (int)DataDictionary.enum板卡类型.CWDM;
                             strBoardName = "CWDM" + SlotIndex.ToString();
                         }
                         else
@@ -270,12 +270,12 @@ namespace Simple_Simple_management_tool
                             name = name.Substring(0, 2);
                             if (name == "OA")
                             {
-                                id = 10;
+                                id = (int)DataDictionary.enum板卡类型.OADM;
                                 strBoardName = "OADM" + SlotIndex.ToString();
                             }
                             else if (name == "AM")
                             {
-                                id = 10;
+                                id = (int)DataDictionary.enum板卡类型.OADM;
                                 strBoardName = "OADM" + SlotIndex.ToString();
                             }
                             else
@@ -284,15 +284,15 @@ namespace Simple_Simple_management_tool
                                 switch (name)
                                 {
                                     case "C":
-                                        id = 6;
+                                        id = (int)DataDictionary.enum板卡类型.CWDM;
                                         strBoardName = "CWDM" + SlotIndex.ToString();
                                         break;
                                     case "D":
-                                        id = 7;
+                                        id = (int)DataDictionary.enum板卡类型.DWDM;
                                         strBoardName = "DWDM" + SlotIndex.ToString();
                                         break;
                                     case "A":
-                                        id = 8;
+                                        id = (int)DataDictionary.enum板卡类型.AWG;
                                         strBoardName = "AWG" + SlotIndex.ToString();
                                         break;
                                 }
@@ -300,27 +300,27 @@ namespace Simple_Simple_management_tool
                         }
                         break;
                     case "05":
-                        id = 13;
+                        id = (int)DataDictionary.enum板卡类型.OPD;
                         strBoardName = "OPD" + SlotIndex.ToString();
                         break;
                     case "04":
-                        id = 14;
+                        id = (int)DataDictionary.enum板卡类型.LSU;
                         strBoardName = "LSU" + SlotIndex.ToString();
                         break;
                     case "19":
-                        id = 17;
+                        id = (int)DataDictionary.enum板卡类型.YEDFA;
                         strBoardName = "YEDFA" + SlotIndex.ToString();
                         break;
                     case "21":
-                        id = 19;
+                        id = (int)DataDictionary.enum板卡类型.TDCM;
                         strBoardName = "TDCM" + SlotIndex.ToString();
                         break;
                     case "20":
-                        id = 20;
+                        id = (int)DataDictionary.enum板卡类型.OPM;
                         strBoardName = "OPM" + SlotIndex.ToString();
                         break;
                     case "22":
-                        id = 21;
+                        id = (int)DataDictionary.enum板卡类型._100G;
                         strBoardName = "100G" + SlotIndex.ToString();
                         break;
                     default:
@@ -330,7 +330,7 @@ namespace Simple_Simple_management_tool
                 bool had = htBoard.ContainsKey(SlotIndex);
                 switch (id)
                 {
-                    case 1:
+                    case (int)DataDictionary.enum板卡类型.OLP:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelOLP olp = new ModelOLP(MachineIP, SlotIndex);
@@ -345,7 +345,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 2:
+                    case (int)DataDictionary.enum板卡类型.小型化EDFA:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelEDFA edfa = new ModelEDFA(SlotIndex);
@@ -360,7 +360,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 3:                        
+                    case (int)DataDictionary.enum板卡类型.SOA:                        
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelSOA soa = new ModelSOA(SlotIndex);
@@ -376,7 +376,7 @@ namespace Simple_Simple_management_tool
                         }
 
                         break;
-                    case 4:
+                    case (int)DataDictionary.enum板卡类型.OEO:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelOEO oeo = new ModelOEO(SlotIndex);
@@ -391,7 +391,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 13:
+                    case (int)DataDictionary.enum板卡类型.OPD:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelOPD opd = new ModelOPD(SlotIndex);
@@ -406,7 +406,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 17:
+                    case (int)DataDictionary.enum板卡类型.YEDFA:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelYEDFA yedfa = new ModelYEDFA(SlotIndex);
@@ -421,7 +421,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 18:
+                    case (int)DataDictionary.enum板卡类型.四路VOA:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelVOA voa = new ModelVOA(MachineIP, SlotIndex);
@@ -436,7 +436,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 11:
+                    case (int)DataDictionary.enum板卡类型.TAWG:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelTAWG tawg = new ModelTAWG(MachineIP, SlotIndex);
@@ -451,7 +451,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 19:
+                    case (int)DataDictionary.enum板卡类型.TDCM:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelTDCM tdcm = new ModelTDCM(MachineIP, SlotIndex);
@@ -465,7 +465,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 20:
+                    case (int)DataDictionary.enum板卡类型.OPM:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             ModelOPM opm = new ModelOPM(MachineIP, SlotIndex);
@@ -480,7 +480,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
-                    case 21:
+                    case (int)DataDictionary.enum板卡类型._100G:
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
                             Model100G g100 = new Model100G(SlotIndex);

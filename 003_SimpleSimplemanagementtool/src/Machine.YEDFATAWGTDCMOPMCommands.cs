@@ -254,7 +254,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 rcvMsg = Send(Order);
             }
@@ -281,10 +281,10 @@ namespace Simple_Simple_management_tool
                 if (info is ModelYEDFA)
                 {
                     ModelYEDFA model = (ModelYEDFA)info;
-                    model.State = 1; //正在运行
-                    if (model.State_INPUT == 191 || model.State_OUTPUT == 192)
-                        model.State = 2; //故障
-                    else model.State = 1; //正在运行
+                    model.State = (int)DataDictionary.enum设备状态.正常; //正在运行
+                    if (model.State_INPUT == (int)DataDictionary.enum事件类型.YEDFA输入功率告警 || model.State_OUTPUT == (int)DataDictionary.enum事件类型.YEDFA输出功率告警)
+                        model.State = (int)DataDictionary.enum设备状态.告警; //故障
+                    else model.State = (int)DataDictionary.enum设备状态.正常; //正在运行
                 }
             }
             else
@@ -293,7 +293,7 @@ namespace Simple_Simple_management_tool
                 if (info is ModelYEDFA)
                 {
                     ModelYEDFA model = (ModelYEDFA)info;
-                    model.State = 3; //无响应
+                    model.State = (int)DataDictionary.enum设备状态.离线; //无响应
                 }
             }
         }
@@ -365,7 +365,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 rcvMsg = Send(Order);
             }
@@ -395,9 +395,9 @@ namespace Simple_Simple_management_tool
                 if (info is ModelTAWG)
                 {
                     ModelTAWG model = (ModelTAWG)info;
-                    if (model.StateTAWG == 118)
-                        model.State = 2; //故障
-                    else model.State = 1; //正在运行
+                    if (model.StateTAWG == (int)DataDictionary.enum事件类型.TAWG模块温度告警)
+                        model.State = (int)DataDictionary.enum设备状态.告警; //故障
+                    else model.State = (int)DataDictionary.enum设备状态.正常; //正在运行
                 }
             }
             else
@@ -406,7 +406,7 @@ namespace Simple_Simple_management_tool
                 if (info is ModelTAWG)
                 {
                     ModelTAWG model = (ModelTAWG)info;
-                    model.State = 3; //无响应
+                    model.State = (int)DataDictionary.enum设备状态.离线; //无响应
                 }
             }
         }
@@ -417,7 +417,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 rcvMsg = Send(Order);
             }
@@ -444,7 +444,7 @@ namespace Simple_Simple_management_tool
                 if (info is ModelTDCM)
                 {
                     ModelTDCM model = (ModelTDCM)info;
-                    model.State = 1; //正在运行
+                    model.State = (int)DataDictionary.enum设备状态.正常; //正在运行
 
                 }
             }
@@ -454,7 +454,7 @@ namespace Simple_Simple_management_tool
                 if (info is ModelTDCM)
                 {
                     ModelTDCM model = (ModelTDCM)info;
-                    model.State = 3; //无响应
+                    model.State = (int)DataDictionary.enum设备状态.离线; //无响应
                 }
             }
         }
@@ -496,7 +496,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 rcvMsg = Send(Order);
             }
@@ -523,7 +523,7 @@ namespace Simple_Simple_management_tool
                 if (info is ModelOPM)
                 {
                     ModelOPM model = (ModelOPM)info;
-                    model.State = 1; //正在运行
+                    model.State = (int)DataDictionary.enum设备状态.正常; //正在运行
 
                 }
             }
@@ -533,7 +533,7 @@ namespace Simple_Simple_management_tool
                 if (info is ModelOPM)
                 {
                     ModelOPM model = (ModelOPM)info;
-                    model.State = 3; //无响应
+                    model.State = (int)DataDictionary.enum设备状态.离线; //无响应
                 }
             }
         }
@@ -554,7 +554,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[" + "PSWD" + "_" + Passwd + "][STA_?][B_?]>";
             string rcvMsg = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 rcvMsg = Send(Order);
             }
@@ -583,8 +583,8 @@ namespace Simple_Simple_management_tool
                     Model100G model = (Model100G)info;
                     if (model.PowerInAlm1 == 1 || model.PowerInAlm2 == 1 || model.PowerInAlm3 == 1 || model.PowerInAlm4 == 1 ||
                        model.PowerOutAlm1 == 1 || model.PowerOutAlm2 == 1 || model.PowerOutAlm3 == 1 || model.PowerOutAlm4 == 1)
-                        model.State = 2; //故障
-                    else model.State = 1; //正在运行
+                        model.State = (int)DataDictionary.enum设备状态.告警; //故障
+                    else model.State = (int)DataDictionary.enum设备状态.正常; //正在运行
                 }
             }
             else
@@ -593,7 +593,7 @@ namespace Simple_Simple_management_tool
                 if (info is Model100G)
                 {
                     Model100G model = (Model100G)info;
-                    model.State = 3; //无响应
+                    model.State = (int)DataDictionary.enum设备状态.离线; //无响应
                 }
             }
         }

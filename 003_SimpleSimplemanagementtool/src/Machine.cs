@@ -131,18 +131,18 @@ namespace Simple_Simple_management_tool
                     if (nmu.FanWorkState==0 || nmu.Power1WorkState == 0 
                         || nmu.Power2WorkState == 0)
                     {
-                        nmu.State = 2;
+                        nmu.State = (int)DataDictionary.enum设备状态.告警;
                     }
                     else
                     {
-                        nmu.State = 1;
+                        nmu.State = (int)DataDictionary.enum设备状态.正常;
                     }
                 }
                 else
                 {
-                    if (nmu.State != 3)
+                    if (nmu.State != (int)DataDictionary.enum设备状态.离线)
                     {
-                        nmu.State = 3;
+                        nmu.State = (int)DataDictionary.enum设备状态.离线;
                     }
                 }
             }
@@ -253,7 +253,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Machine.Passwd + "][STA_" + "?][B_" + "?]>";
             string receive = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 receive = Send(Order);
             }
@@ -283,12 +283,12 @@ namespace Simple_Simple_management_tool
                 if (htbtemp is ModelOLP)
                 {
                     ModelOLP olpTemp = (ModelOLP)htbtemp;
-                    if (olpTemp.State_R1 == 52 || olpTemp.State_R2 == 53 || olpTemp.State_TX == 54)
+                    if (olpTemp.State_R1 == (int)DataDictionary.enum事件类型.OLPR1光功率告警 || olpTemp.State_R2 == (int)DataDictionary.enum事件类型.OLPR2光功率告警 || olpTemp.State_TX == (int)DataDictionary.enum事件类型.OLPTX光功率告警)
                     {
-                        olpTemp.State = 2;
+                        olpTemp.State = (int)DataDictionary.enum设备状态.告警;
                     }
                     else
-                        olpTemp.State = 1;
+                        olpTemp.State = (int)DataDictionary.enum设备状态.正常;
                 }
             }
             else
@@ -297,7 +297,7 @@ namespace Simple_Simple_management_tool
                 if (htbtemp is ModelOLP)
                 {
                     ModelOLP olpTemp = (ModelOLP)htbtemp;
-                    olpTemp.State = 3;
+                    olpTemp.State = (int)DataDictionary.enum设备状态.离线;
                 }
             }
         }
@@ -505,7 +505,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Machine.Passwd + "][STA_" + "?][B_" + "?]>";
             string receive = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 receive = Send(Order);
             }
@@ -536,10 +536,10 @@ namespace Simple_Simple_management_tool
                         || edfaTemp.Value_AlarmTModule == 0 || edfaTemp.Value_AlarmTPump == 0
                         || edfaTemp.Value_AlarmEPump == 0)
                     {
-                        edfaTemp.State = 2;
+                        edfaTemp.State = (int)DataDictionary.enum设备状态.告警;
                     }
                     else
-                        edfaTemp.State = 1;
+                        edfaTemp.State = (int)DataDictionary.enum设备状态.正常;
                     edfaTemp.Value_Online = 1;
                 }
             }
@@ -549,7 +549,7 @@ namespace Simple_Simple_management_tool
                 if (htbtemp is ModelEDFA)
                 {
                     ModelEDFA edfaTemp = (ModelEDFA)htbtemp;
-                    edfaTemp.State = 3;
+                    edfaTemp.State = (int)DataDictionary.enum设备状态.离线;
                 }
             }
         }
@@ -627,7 +627,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Machine.Passwd + "][STA_" + "?][B_" + "?]>";
             string receive = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 receive = Send(Order);
             }
@@ -661,10 +661,10 @@ namespace Simple_Simple_management_tool
                         oeoTemp.PowerInAlm1 == 0 || oeoTemp.PowerInAlm2 == 0 || oeoTemp.PowerInAlm3 == 0 || oeoTemp.PowerInAlm4 == 0 ||
                         oeoTemp.PowerInAlm5 == 0 || oeoTemp.PowerInAlm6 == 0 || oeoTemp.PowerInAlm7 == 0 || oeoTemp.PowerInAlm8 == 0)
                     {
-                        oeoTemp.State = 2;
+                        oeoTemp.State = (int)DataDictionary.enum设备状态.告警;
                     }
                     else
-                        oeoTemp.State = 1;
+                        oeoTemp.State = (int)DataDictionary.enum设备状态.正常;
                 }
             }
             else
@@ -673,7 +673,7 @@ namespace Simple_Simple_management_tool
                 if (htbtemp is ModelOEO)
                 {
                     ModelOEO oeoTemp = (ModelOEO)htbtemp;
-                    oeoTemp.State = 3;
+                    oeoTemp.State = (int)DataDictionary.enum设备状态.离线;
                 }
             }
         }
@@ -736,7 +736,7 @@ namespace Simple_Simple_management_tool
         {
             string Order = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Machine.Passwd + "][STA_" + "?][B_" + "?]>";
             string receive = "";
-            if (nmu.State != 3)
+            if (nmu.State != (int)DataDictionary.enum设备状态.离线)
             {
                 receive = Send(Order);
             }
@@ -766,12 +766,12 @@ namespace Simple_Simple_management_tool
                 if (htbtemp is ModelVOA)
                 {
                     ModelVOA voaTemp = (ModelVOA)htbtemp;
-                    if (voaTemp.StateVOA1 == 169 || voaTemp.StateVOA2 == 170 || voaTemp.StateVOA3 == 171 || voaTemp.StateVOA4 == 172)
+                    if (voaTemp.StateVOA1 == (int)DataDictionary.enum事件类型.VOA1输出功率告警 || voaTemp.StateVOA2 == (int)DataDictionary.enum事件类型.VOA2输出功率告警 || voaTemp.StateVOA3 == (int)DataDictionary.enum事件类型.VOA3输出功率告警 || voaTemp.StateVOA4 == (int)DataDictionary.enum事件类型.VOA4输出功率告警)
                     {
-                        voaTemp.State = 2;
+                        voaTemp.State = (int)DataDictionary.enum设备状态.告警;
                     }
                     else
-                        voaTemp.State = 1;
+                        voaTemp.State = (int)DataDictionary.enum设备状态.正常;
                 }
             }
             else
@@ -780,7 +780,7 @@ namespace Simple_Simple_management_tool
                 if (htbtemp is ModelVOA)
                 {
                     ModelVOA voaTemp = (ModelVOA)htbtemp;
-                    voaTemp.State = 3;
+                    voaTemp.State = (int)DataDictionary.enum设备状态.离线;
                 }
             }
         }

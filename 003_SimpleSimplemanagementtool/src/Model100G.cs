@@ -614,7 +614,7 @@ namespace Simple_Simple_management_tool
         public string SoftwareVersion = "";
         public string HardwareVersion = "";
         public string SN = "";
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
         public delegate void dgUpdateRecord(int clear, int number, string Description, DateTime time);
         public dgUpdateRecord OnUpdateRecord;
     }

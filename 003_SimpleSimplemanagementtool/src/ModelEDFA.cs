@@ -30,11 +30,11 @@ namespace Simple_Simple_management_tool
 
         public decimal? PowerIn = default(decimal?);
 
-        public int State_PowerIn = 26;
+        public int State_PowerIn = (int)DataDictionary.enum事件类型.EDFA输入功率预警恢复;
 
         public decimal? PowerOut = default(decimal?);
 
-        public int State_PowerOut = 27;
+        public int State_PowerOut = (int)DataDictionary.enum事件类型.EDFA输出功率预警恢复;
 
         public decimal? Gain = default(decimal?);
 
@@ -88,7 +88,7 @@ namespace Simple_Simple_management_tool
 
         public string SN = "";
 
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         public decimal Value_PowerIn
         {
@@ -100,7 +100,7 @@ namespace Simple_Simple_management_tool
             {
                 if ((value <= this.PIA.GetValueOrDefault()) & (this.PIA != null) & (this.PowerIn != null))
                 {
-                    if (this.State_PowerIn != 15)
+                    if (this.State_PowerIn != (int)DataDictionary.enum事件类型.EDFA输入功率告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
                         if (this.number == 10)
@@ -118,11 +118,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    this.State_PowerIn = 15;
+                    this.State_PowerIn = (int)DataDictionary.enum事件类型.EDFA输入功率告警;
                 }
                 else
                 {
-                    if (this.State_PowerIn == 15)
+                    if (this.State_PowerIn == (int)DataDictionary.enum事件类型.EDFA输入功率告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
                         if (this.number == 10)
@@ -140,7 +140,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    this.State_PowerIn = 26;
+                    this.State_PowerIn = (int)DataDictionary.enum事件类型.EDFA输入功率预警恢复;
                 }
                 this.PowerIn = value;
             }
@@ -156,7 +156,7 @@ namespace Simple_Simple_management_tool
             {
                 if ((value <= this.POA.GetValueOrDefault()) & (this.POA != null) & (this.PowerOut != null))
                 {
-                    if (this.State_PowerOut != 16)
+                    if (this.State_PowerOut != (int)DataDictionary.enum事件类型.EDFA输出功率告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
                         if (this.number == 10)
@@ -174,11 +174,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    this.State_PowerOut = 16;
+                    this.State_PowerOut = (int)DataDictionary.enum事件类型.EDFA输出功率告警;
                 }
                 else
                 {
-                    if (this.State_PowerOut == 16)
+                    if (this.State_PowerOut == (int)DataDictionary.enum事件类型.EDFA输出功率告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out this.number);
                         if (this.number == 10)
@@ -196,7 +196,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    this.State_PowerOut = 27;
+                    this.State_PowerOut = (int)DataDictionary.enum事件类型.EDFA输出功率预警恢复;
                 }
                 this.PowerOut = value;
             }

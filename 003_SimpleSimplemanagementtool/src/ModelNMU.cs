@@ -34,7 +34,7 @@ namespace Simple_Simple_management_tool
         public string SN = "";
         public string Show = "";
         public DateTime FactoryDate;
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
 
         public ModelNMU(string _IP ,int _Port)

@@ -1968,7 +1968,7 @@ namespace Simple_Simple_management_tool
     /// <summary>
     /// Starts at 3; no member of this class reads or changes State.
     /// </summary>
-    public int State = 3;
+    public int State = (int)DataDictionary.enum设备状态.离线;
 
  
          /// <summary>

@@ -144,7 +144,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= R1Change && R1Change != null && R1Value != null)
                 {
-                    if (State_R1 == 52)
+                    if (State_R1 == (int)DataDictionary.enum事件类型.OLPR1光功率告警)
                     {
 
                     }
@@ -167,12 +167,12 @@ namespace Simple_Simple_management_tool
                             }
                         }
 
-                        State_R1 = 52;
+                        State_R1 = (int)DataDictionary.enum事件类型.OLPR1光功率告警;
                     }
                 }
                 else if (value <= R1Alarm && R1Alarm != null && R1Value != null)
                 {
-                    if (State_R1 == 60)
+                    if (State_R1 == (int)DataDictionary.enum事件类型.OLPR1光功率预警恢复)
                     {
 
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
@@ -192,9 +192,9 @@ namespace Simple_Simple_management_tool
                             }
                         }
 
-                        State_R1 = 55;
+                        State_R1 = (int)DataDictionary.enum事件类型.OLPR1光功率预警;
                     }
-                    else if (State_R1 == 52)
+                    else if (State_R1 == (int)DataDictionary.enum事件类型.OLPR1光功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 9)
@@ -214,7 +214,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
 
-                        State_R1 = 55;
+                        State_R1 = (int)DataDictionary.enum事件类型.OLPR1光功率预警;
                     }
                     else
                     {
@@ -223,7 +223,7 @@ namespace Simple_Simple_management_tool
                 }
                 else
                 {
-                    if (State_R1 == 52)
+                    if (State_R1 == (int)DataDictionary.enum事件类型.OLPR1光功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -241,7 +241,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    else if (State_R1 == 55)
+                    else if (State_R1 == (int)DataDictionary.enum事件类型.OLPR1光功率预警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -264,14 +264,14 @@ namespace Simple_Simple_management_tool
 
                     }
 
-                    State_R1 = 60;
+                    State_R1 = (int)DataDictionary.enum事件类型.OLPR1光功率预警恢复;
                 }
 
                 R1Value = value;
             }
         }
         public int AS_R1Value = 1;
-        public int State_R1 = 60;
+        public int State_R1 = (int)DataDictionary.enum事件类型.OLPR1光功率预警恢复;
 
         public decimal? R2Alarm = null;
         public decimal Value_R2Alarm
@@ -312,7 +312,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= R2Change && R2Change != null && R2Value != null)
                 {
-                    if (State_R2 == 53)
+                    if (State_R2 == (int)DataDictionary.enum事件类型.OLPR2光功率告警)
                     {
 
                     }
@@ -335,12 +335,12 @@ namespace Simple_Simple_management_tool
                             }
                         }
 
-                        State_R2 = 53;
+                        State_R2 = (int)DataDictionary.enum事件类型.OLPR2光功率告警;
                     }
                 }
                 else if (value <= R2Alarm && R2Alarm != null && R2Value != null)
                 {
-                    if (State_R2 == 61)
+                    if (State_R2 == (int)DataDictionary.enum事件类型.OLPR2光功率预警恢复)
                     {
 
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
@@ -360,9 +360,9 @@ namespace Simple_Simple_management_tool
                             }
                         }
 
-                        State_R2 = 56;
+                        State_R2 = (int)DataDictionary.enum事件类型.OLPR2光功率预警;
                     }
-                    else if (State_R2 == 53)
+                    else if (State_R2 == (int)DataDictionary.enum事件类型.OLPR2光功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -383,7 +383,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
 
-                        State_R2 = 56;
+                        State_R2 = (int)DataDictionary.enum事件类型.OLPR2光功率预警;
                     }
                     else
                     {
@@ -392,7 +392,7 @@ namespace Simple_Simple_management_tool
                 }
                 else
                 {
-                    if (State_R2 == 53)
+                    if (State_R2 == (int)DataDictionary.enum事件类型.OLPR2光功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -410,7 +410,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    else if (State_R2 == 56)
+                    else if (State_R2 == (int)DataDictionary.enum事件类型.OLPR2光功率预警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -432,14 +432,14 @@ namespace Simple_Simple_management_tool
                     {
 
                     }
-                    State_R2 = 61;
+                    State_R2 = (int)DataDictionary.enum事件类型.OLPR2光功率预警恢复;
                 }
 
                 R2Value = value;
             }
         }
         public int AS_R2Value = 1;
-        public int State_R2 = 61;
+        public int State_R2 = (int)DataDictionary.enum事件类型.OLPR2光功率预警恢复;
 
         public decimal? TXAlarm = null;
         public decimal Value_TXAlarm
@@ -465,7 +465,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= TXAlarm && TXValue != null && TXAlarm != null)
                 {
-                    if (State_TX == 54)
+                    if (State_TX == (int)DataDictionary.enum事件类型.OLPTX光功率告警)
                     {
 
                     }
@@ -488,11 +488,11 @@ namespace Simple_Simple_management_tool
                         }
                     }
 
-                    State_TX = 54;
+                    State_TX = (int)DataDictionary.enum事件类型.OLPTX光功率告警;
                 }
                 if (value > TXAlarm && TXValue != null && TXAlarm != null)
                 {
-                    if (State_TX == 59)
+                    if (State_TX == (int)DataDictionary.enum事件类型.OLPTX光功率告警恢复)
                     {
 
                     }
@@ -515,14 +515,14 @@ namespace Simple_Simple_management_tool
                         }
                     }
 
-                    State_TX = 59;
+                    State_TX = (int)DataDictionary.enum事件类型.OLPTX光功率告警恢复;
                 }
 
                 TXValue = value;
             }
         }
         public int AS_TXValue = 1;
-        public int State_TX = 59;
+        public int State_TX = (int)DataDictionary.enum事件类型.OLPTX光功率告警恢复;
 
         public int? ChangeBackModel = null;
         public int Value_ChangeBackModel
@@ -597,7 +597,7 @@ namespace Simple_Simple_management_tool
         public string HardwareVersion = "";
         public string SN = "";
 
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         public ModelOLP(string _MachineIP, int _SlotIndex)
         {

@@ -849,7 +849,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 状态1丢包2超时3正常0第一次
         /// </summary>
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         /// <summary>
         /// 生产日期
@@ -920,7 +920,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 交换1输入功率的报警状态
         /// </summary>
-        public int State_PowerIn = 213;
+        public int State_PowerIn = (int)DataDictionary.enum事件类型.SOA输入功率预警恢复;
 
         /// <summary>
         /// 交换1输入功率值
@@ -931,7 +931,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= AlarmPutIn && AlarmPutIn != null && PowerIn != null)
                 {
-                    if (State_PowerIn != 214)//如果原先状态不对则更新记录表
+                    if (State_PowerIn != (int)DataDictionary.enum事件类型.SOA输入功率告警)//如果原先状态不对则更新记录表
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -949,13 +949,13 @@ namespace Simple_Simple_management_tool
                                 OnUpdateRecord.Invoke(0, number + 1, "SOA input alarm", System.DateTime.Now);
                             }
                         }
-                        State_PowerIn = 214;
+                        State_PowerIn = (int)DataDictionary.enum事件类型.SOA输入功率告警;
                     }
 
                 }
                 else
                 {
-                    if (State_PowerIn == 214)
+                    if (State_PowerIn == (int)DataDictionary.enum事件类型.SOA输入功率告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -975,7 +975,7 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PowerIn = 213;
+                    State_PowerIn = (int)DataDictionary.enum事件类型.SOA输入功率预警恢复;
                 }
                 PowerIn = value;
             }
@@ -994,7 +994,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 交换2输出功率的报警状态
         /// </summary>
-        public int State_PowerOut = 215;
+        public int State_PowerOut = (int)DataDictionary.enum事件类型.SOA输出功率预警恢复;
 
         /// <summary>
         /// 交换2输出功率值
@@ -1005,7 +1005,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= AlarmPutOut && AlarmPutOut != null && PowerOut != null)
                 {
-                    if (State_PowerOut != 216)//如果原先状态不对则更新记录表
+                    if (State_PowerOut != (int)DataDictionary.enum事件类型.SOA输出功率告警)//如果原先状态不对则更新记录表
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1025,11 +1025,11 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PowerOut = 216;
+                    State_PowerOut = (int)DataDictionary.enum事件类型.SOA输出功率告警;
                 }
                 else
                 {
-                    if (State_PowerOut == 216)
+                    if (State_PowerOut == (int)DataDictionary.enum事件类型.SOA输出功率告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1049,7 +1049,7 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PowerOut = 215;
+                    State_PowerOut = (int)DataDictionary.enum事件类型.SOA输出功率预警恢复;
                 }
                 PowerOut = value;
             }
@@ -1104,7 +1104,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// SOA模块温度采样
         /// </summary>
-        public int State_MTV = 217;
+        public int State_MTV = (int)DataDictionary.enum事件类型.SOA模块温度告警恢复;
 
         /// <summary>
         /// SOA模块温度采样
@@ -1115,7 +1115,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= AlarmTModule && AlarmTModule != null && MTV != null)
                 {
-                    if (State_MTV!=218)//如果原先状态不对则更新记录表
+                    if (State_MTV!=(int)DataDictionary.enum事件类型.SOA模块温度告警)//如果原先状态不对则更新记录表
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1134,11 +1134,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    State_MTV = 218;
+                    State_MTV = (int)DataDictionary.enum事件类型.SOA模块温度告警;
                 }
                 else
                 {
-                    if (State_MTV == 218)
+                    if (State_MTV == (int)DataDictionary.enum事件类型.SOA模块温度告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1157,7 +1157,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    State_MTV = 217;
+                    State_MTV = (int)DataDictionary.enum事件类型.SOA模块温度告警恢复;
                 }
                 MTV = value;
             }
@@ -1176,7 +1176,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 泵浦激光器温度采样
         /// </summary>
-        public int State_PTV = 219;
+        public int State_PTV = (int)DataDictionary.enum事件类型.SOA泵浦温度告警恢复;
 
         /// <summary>
         /// 泵浦激光器温度采样
@@ -1187,7 +1187,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= AlarmTPump && AlarmTPump != null && PTV != null)
                 {
-                    if (State_PTV != 220)//如果原先状态不对则更新记录表
+                    if (State_PTV != (int)DataDictionary.enum事件类型.SOA泵浦温度告警)//如果原先状态不对则更新记录表
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1206,11 +1206,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    State_PTV = 220;
+                    State_PTV = (int)DataDictionary.enum事件类型.SOA泵浦温度告警;
                 }
                 else
                 {
-                    if (State_PTV == 220)
+                    if (State_PTV == (int)DataDictionary.enum事件类型.SOA泵浦温度告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1230,7 +1230,7 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PTV = 219;
+                    State_PTV = (int)DataDictionary.enum事件类型.SOA泵浦温度告警恢复;
                 }
                 PTV = value;
             }
@@ -1267,7 +1267,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 泵浦激光器工作电流
         /// </summary>
-        public int State_PIV = 221;
+        public int State_PIV = (int)DataDictionary.enum事件类型.SOA泵浦电流告警恢复;
 
         /// <summary>
         /// 泵浦激光器工作电流
@@ -1278,7 +1278,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value <= AlarmEPump && AlarmEPump != null && PIV != null)
                 {
-                    if (State_PIV != 222)//如果原先状态不对则更新记录表
+                    if (State_PIV != (int)DataDictionary.enum事件类型.SOA泵浦电流告警)//如果原先状态不对则更新记录表
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1298,11 +1298,11 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PIV = 222;
+                    State_PIV = (int)DataDictionary.enum事件类型.SOA泵浦电流告警;
                 }
                 else
                 {
-                    if (State_PIV == 222)
+                    if (State_PIV == (int)DataDictionary.enum事件类型.SOA泵浦电流告警)
                     {
                         int.TryParse(System.Configuration.ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -1322,7 +1322,7 @@ namespace Simple_Simple_management_tool
                         }
 
                     }
-                    State_PIV = 221;
+                    State_PIV = (int)DataDictionary.enum事件类型.SOA泵浦电流告警恢复;
                 }
                 PIV = value;
             }
@@ -1483,7 +1483,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 状态1丢包2超时3正常0第一次
         /// </summary>
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         /// <summary>
         /// 生产日期

@@ -37,7 +37,7 @@ namespace Simple_Simple_management_tool
                 if (value <= PIA && PIA != null && PowerIn != null)
                 {
                     
-                    if (State_PowerIn == 211)                    
+                    if (State_PowerIn == (int)DataDictionary.enum事件类型.OPM输入功率告警)                    
                     { 
                     
                     }                    
@@ -58,14 +58,14 @@ namespace Simple_Simple_management_tool
                                 OnUpdateRecord.Invoke(0, number + 1, "OPM input alarm", DateTime.Now);
                             }
                         }
-                        State_PowerIn = 211;
+                        State_PowerIn = (int)DataDictionary.enum事件类型.OPM输入功率告警;
                     }
                     
 
                 }
                 else
                 {
-                    if (State_PowerIn == 211)
+                    if (State_PowerIn == (int)DataDictionary.enum事件类型.OPM输入功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
 
@@ -84,13 +84,13 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    State_PowerIn = 212;
+                    State_PowerIn = (int)DataDictionary.enum事件类型.OPM输入功率告警恢复;
                 }
 
                 PowerIn = value;
             }
         }
-        public int State_PowerIn = 212;
+        public int State_PowerIn = (int)DataDictionary.enum事件类型.OPM输入功率告警恢复;
 
         public decimal? PIA = null;
         public decimal Value_PIA
@@ -124,7 +124,7 @@ namespace Simple_Simple_management_tool
         public string HardwareVersion = "";
         public string SN = "";
 
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         public ModelOPM(string _MachineIP, int _SlotIndex)
         {

@@ -23,19 +23,19 @@ namespace Simple_Simple_management_tool
             {
                 if (value > DUT || value < DDT)
                 {
-                    if (StateTAWG != 118)
+                    if (StateTAWG != (int)DataDictionary.enum事件类型.TAWG模块温度告警)
                     {
                         Record("TAWG" + SlotIndex + " temperature alarm");
                     }
-                    StateTAWG = 118;
+                    StateTAWG = (int)DataDictionary.enum事件类型.TAWG模块温度告警;
                 }
                 else
                 {
-                    if (StateTAWG == 118)
+                    if (StateTAWG == (int)DataDictionary.enum事件类型.TAWG模块温度告警)
                     {
                         Record("TAWG" + SlotIndex + " temperature alarm recovery");
                     }
-                    StateTAWG = 119;
+                    StateTAWG = (int)DataDictionary.enum事件类型.TAWG模块温度告警恢复;
                 }
                 DTP = value;
             }
@@ -67,12 +67,12 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// 温度告警状态:118告警,119告警恢复
         /// </summary>
-        public int StateTAWG = 119;
+        public int StateTAWG = (int)DataDictionary.enum事件类型.TAWG模块温度告警恢复;
 
         public string SoftwareVersion = "";
         public string HardwareVersion = "";
 
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         public ModelTAWG(string _MachineIP, int _SlotIndex)
         {

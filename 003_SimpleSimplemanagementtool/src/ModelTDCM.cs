@@ -21,7 +21,7 @@ namespace Simple_Simple_management_tool
         public string SN = "";
         public DateTime FactoryDate;
 
-        public int State = 3;
+        public int State = (int)DataDictionary.enum设备状态.离线;
 
         public ModelTDCM(string _MachineIP, int _SlotIndex)
         {

@@ -72,7 +72,7 @@ namespace Simple_Simple_management_tool
                 {
                     // 169 is channel 1's alarm marker. A 0 set on repeated polls is
                     // reported only once, because the marker is already 169 on the second pass.
-                    if (StateVOA1 != 169)//原来不是告警
+                    if (StateVOA1 != (int)DataDictionary.enum事件类型.VOA1输出功率告警)//原来不是告警
                     {
                         // The Number app setting is read again on every transition. A missing key
                         // makes AppSettings return null, and ToString then throws
@@ -100,13 +100,13 @@ namespace Simple_Simple_management_tool
                     }
                     // The marker is set even when no handler is attached, so the transition is
                     // consumed and will not be reported later.
-                    StateVOA1 = 169;
+                    StateVOA1 = (int)DataDictionary.enum事件类型.VOA1输出功率告警;
                 }
                 else //告警恢复
                 {
                     // Recovery is reported only when the marker shows an earlier alarm. Any
                     // nonzero value leaves the channel at its normal marker 173.
-                    if (StateVOA1 == 169)
+                    if (StateVOA1 == (int)DataDictionary.enum事件类型.VOA1输出功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -124,7 +124,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA1 = 173;
+                    StateVOA1 = (int)DataDictionary.enum事件类型.VOA1输出功率恢复;
                 }
                 Alarm1 = value;
             }
@@ -134,7 +134,7 @@ namespace Simple_Simple_management_tool
         /// Channel 1 marker: 169 after an alarm has been seen, 173 otherwise. Channels 2 to 4 use
         /// 170/174, 171/175 and 172/176, so no channel's marker matches another channel's test.
         /// </summary>
-        public int StateVOA1 = 173;
+        public int StateVOA1 = (int)DataDictionary.enum事件类型.VOA1输出功率恢复;
         public Decimal? CPower1 = new Decimal?();
         /// <summary>
         /// Plain wrapper: the setter stores with no alarm check, and the getter throws
@@ -204,7 +204,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value == 0)//生成告警
                 {
-                    if (StateVOA2 != 170)//原来不是告警
+                    if (StateVOA2 != (int)DataDictionary.enum事件类型.VOA2输出功率告警)//原来不是告警
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -222,11 +222,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA2 = 170;
+                    StateVOA2 = (int)DataDictionary.enum事件类型.VOA2输出功率告警;
                 }
                 else //告警恢复
                 {
-                    if (StateVOA2 == 170)
+                    if (StateVOA2 == (int)DataDictionary.enum事件类型.VOA2输出功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -244,7 +244,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA2 = 174;
+                    StateVOA2 = (int)DataDictionary.enum事件类型.VOA2输出功率恢复;
                 }
                 Alarm2 = value;
             }
@@ -253,7 +253,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// Starts at the normal marker 174, so a first nonzero Value_Alarm2 set reports nothing.
         /// </summary>
-        public int StateVOA2 = 174;
+        public int StateVOA2 = (int)DataDictionary.enum事件类型.VOA2输出功率恢复;
         public Decimal? CPower2 = new Decimal?();
         public decimal Value_CPower2
         {
@@ -309,7 +309,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value == 0)//生成告警
                 {
-                    if (StateVOA3 != 171)//原来不是告警
+                    if (StateVOA3 != (int)DataDictionary.enum事件类型.VOA3输出功率告警)//原来不是告警
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -327,11 +327,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA3 = 171;
+                    StateVOA3 = (int)DataDictionary.enum事件类型.VOA3输出功率告警;
                 }
                 else //告警恢复
                 {
-                    if (StateVOA3 == 171)
+                    if (StateVOA3 == (int)DataDictionary.enum事件类型.VOA3输出功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -349,13 +349,13 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA3 = 175;
+                    StateVOA3 = (int)DataDictionary.enum事件类型.VOA3输出功率恢复;
                 }
                 Alarm3 = value;
             }
         }
         public int AS_Alarm3 = 1;
-        public int StateVOA3 = 175;
+        public int StateVOA3 = (int)DataDictionary.enum事件类型.VOA3输出功率恢复;
         public Decimal? CPower3 = new Decimal?();
         public decimal Value_CPower3
         {
@@ -411,7 +411,7 @@ namespace Simple_Simple_management_tool
             {
                 if (value == 0)//生成告警
                 {
-                    if (StateVOA4 != 172)//原来不是告警
+                    if (StateVOA4 != (int)DataDictionary.enum事件类型.VOA4输出功率告警)//原来不是告警
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -429,11 +429,11 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA4 = 172;
+                    StateVOA4 = (int)DataDictionary.enum事件类型.VOA4输出功率告警;
                 }
                 else //告警恢复
                 {
-                    if (StateVOA4 == 172)
+                    if (StateVOA4 == (int)DataDictionary.enum事件类型.VOA4输出功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number >= 10)
@@ -451,7 +451,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    StateVOA4 = 176;
+                    StateVOA4 = (int)DataDictionary.enum事件类型.VOA4输出功率恢复;
                 }
                 Alarm4 = value;
             }
@@ -460,7 +460,7 @@ namespace Simple_Simple_management_tool
         /// <summary>
         /// Starts at the normal marker 176, so a first nonzero set of Value_Alarm4 reports nothing.
         /// </summary>
-        public int StateVOA4 = 176;
+        public int StateVOA4 = (int)DataDictionary.enum事件类型.VOA4输出功率恢复;
         public Decimal? CPower4 = new Decimal?();
         public decimal Value_CPower4
         {
@@ -513,6 +513,6 @@ namespace Simple_Simple_management_tool
         /// The alarm setters never change this value, so channel alarms and this board state are
         /// tracked independently.
         /// </summary>
-        public int State = 3;   //保存状态  1 正常  2异常  3离线
+        public int State = (int)DataDictionary.enum设备状态.离线;   //保存状态  1 正常  2异常  3离线
     }
 }

@@ -67,7 +67,7 @@ namespace Simple_Simple_management_tool
                 // board whose flag was never set counts as normal.
                 if (INLOS.HasValue && INLOS == 0)
                 {
-                    if (State_INPUT != 191)
+                    if (State_INPUT != (int)DataDictionary.enum事件类型.YEDFA输入功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         // Here only exactly 10 wraps to record 1. Number 9 gives 10 and Number 11
@@ -90,13 +90,13 @@ namespace Simple_Simple_management_tool
                     }
                     // Set even without a subscriber. Repeated sets while INLOS stays 0 find 191
                     // and report nothing more.
-                    State_INPUT = 191;
+                    State_INPUT = (int)DataDictionary.enum事件类型.YEDFA输入功率告警;
                 }
                 else
                 {
                     // Recovery is reported only after a recorded alarm, whether INLOS became
                     // nonzero or null.
-                    if(State_INPUT == 191)
+                    if(State_INPUT == (int)DataDictionary.enum事件类型.YEDFA输入功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -114,13 +114,13 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    State_INPUT = 201;
+                    State_INPUT = (int)DataDictionary.enum事件类型.YEDFA输入功率告警恢复;
                 }
                 INPUT = value;
             }
         }
         public int AS_INLOS = 1;
-        public int State_INPUT = 201;
+        public int State_INPUT = (int)DataDictionary.enum事件类型.YEDFA输入功率告警恢复;
         public Decimal? OUTPUT = new Decimal?();
         /// <summary>
         /// Mirrors Value_INPUT but reads OUTLOS and uses 192 for alarm and 202 for normal. Because
@@ -133,7 +133,7 @@ namespace Simple_Simple_management_tool
             {
                 if (OUTLOS.HasValue && OUTLOS == 0)
                 {
-                    if (State_OUTPUT != 192)
+                    if (State_OUTPUT != (int)DataDictionary.enum事件类型.YEDFA输出功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -154,11 +154,11 @@ namespace Simple_Simple_management_tool
                     }
                     // Like the input marker, this is updated whether or not a record was sent, so
                     // an output alarm is reported at most once until OUTLOS leaves 0 again.
-                    State_OUTPUT = 192;
+                    State_OUTPUT = (int)DataDictionary.enum事件类型.YEDFA输出功率告警;
                 }
                 else
                 {
-                    if (State_OUTPUT == 192)
+                    if (State_OUTPUT == (int)DataDictionary.enum事件类型.YEDFA输出功率告警)
                     {
                         int.TryParse(ConfigurationManager.AppSettings["Number"].ToString(), out number);
                         if (number == 10)
@@ -176,13 +176,13 @@ namespace Simple_Simple_management_tool
                             }
                         }
                     }
-                    State_OUTPUT = 202;
+                    State_OUTPUT = (int)DataDictionary.enum事件类型.YEDFA输出功率告警恢复;
                 }
                 OUTPUT = value;
             }
         }
         public int AS_OUTLOS = 1;
-        public int State_OUTPUT = 202;
+        public int State_OUTPUT = (int)DataDictionary.enum事件类型.YEDFA输出功率告警恢复;
         public Decimal? ILT = new Decimal?();
         /// <summary>
         /// Plain wrapper, like the remaining readings below: the setter stores with no check, and
@@ -393,6 +393,6 @@ namespace Simple_Simple_management_tool
         /// The power setters never change this value, so it stays independent of State_INPUT and
         /// State_OUTPUT.
         /// </summary>
-        public int State = 3;   //保存状态  1 正常  2异常  3离线
+        public int State = (int)DataDictionary.enum设备状态.离线;   //保存状态  1 正常  2异常  3离线
     }
 }

@@ -65,7 +65,7 @@ namespace Simple_Simple_management_tool
             {
                 温度告警.Text = "";
             }
-            else if (TAWG.StateTAWG == 118)
+            else if (TAWG.StateTAWG == (int)DataDictionary.enum事件类型.TAWG模块温度告警)
             {
                 温度告警.Text = "Alarm";
             }

@@ -249,7 +249,7 @@ namespace Simple_Simple_management_tool
             Machine m = Form1.m;
             if (m != null)
             {
-                if (m.nmu.State != 3 && m.switchGetInfo)
+                if (m.nmu.State != (int)DataDictionary.enum设备状态.离线 && m.switchGetInfo)
                 {
                     SV.Text = m.nmu.SoftwareVersion;
                     HV.Text = m.nmu.HardwareVersion;
@@ -280,7 +280,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch(State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a-1];
                                     if (o1 is CheckBox)
                                     {
@@ -291,7 +291,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "OLP";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a-1];
                                     if (o1 is CheckBox)
                                     {
@@ -310,7 +310,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -321,7 +321,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "EDFA";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -340,7 +340,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -351,7 +351,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "OEO";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -370,7 +370,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -381,7 +381,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "YEDFA";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -400,7 +400,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -411,7 +411,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "4VOA";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -430,7 +430,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -441,7 +441,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "TAWG";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -460,7 +460,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -471,7 +471,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "OPM";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -490,7 +490,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -501,7 +501,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "TDCM";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -520,7 +520,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -531,7 +531,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "100G";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -550,7 +550,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -561,7 +561,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "SOA";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -580,7 +580,7 @@ namespace Simple_Simple_management_tool
                             State = model.State;
                             switch (State)
                             {
-                                case 1:
+                                case (int)DataDictionary.enum设备状态.正常:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -591,7 +591,7 @@ namespace Simple_Simple_management_tool
                                         check.Text = "OPD";
                                     }
                                     break;
-                                case 2:
+                                case (int)DataDictionary.enum设备状态.告警:
                                     o1 = ll[a - 1];
                                     if (o1 is CheckBox)
                                     {
@@ -657,7 +657,7 @@ namespace Simple_Simple_management_tool
                 if (m != null)
                 {
                     //只有在该设备能正常显示内部设备时才会跳转
-                    if (m.nmu.State != 3)
+                    if (m.nmu.State != (int)DataDictionary.enum设备状态.离线)
                     {
                         //根据不同的类型显示不同的界面
                         Object o1 = m.htBoard[slotno];
