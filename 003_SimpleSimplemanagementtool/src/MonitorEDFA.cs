@@ -71,18 +71,18 @@ namespace Simple_Simple_management_tool
             制冷电流1.Text = EDFA.TEC.ToString();
             switch (EDFA.M)
             {
-                case 0:
+                case (int)DataDictionary.enumEDFA类型.ACC:
                     工作模式.Text = "ACC";
                     输出功率调节.Enabled = false;
                     增益调节.Enabled = false;
                     break;
-                case 2:
+                case (int)DataDictionary.enumEDFA类型.APC:
                     工作模式.Text = "APC";
                     if (输出调节值.ReadOnly) 输出调节值.Text = EDFA.Power.Value.ToString();
                     输出功率调节.Enabled = true;
                     增益调节.Enabled = false;
                     break;
-                case 3:
+                case (int)DataDictionary.enumEDFA类型.AGC:
                     工作模式.Text = "AGC";
                     if (增益调节值.ReadOnly) 增益调节值.Text = EDFA.Gain.ToString();
                     输出功率调节.Enabled = false;

@@ -74,13 +74,13 @@ namespace Simple_Simple_management_tool
             if (SOA.M != null)
                 switch (SOA.M)
                 {
-                    case 3:
+                    case (int)DataDictionary.enumSOA类型.ACC:
                         this.工作模式.Text = "ACC";
                         break;
-                    case 2:
+                    case (int)DataDictionary.enumSOA类型.APC:
                         this.工作模式.Text = "APC";
                         break;
-                    case 1:
+                    case (int)DataDictionary.enumSOA类型.AGC:
                         this.工作模式.Text = "AGC";
                         break;
                 }
