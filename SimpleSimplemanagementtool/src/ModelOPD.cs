@@ -847,7 +847,7 @@ namespace Simple_Simple_management_tool
         public string SN = "";
 
         /// <summary>
-        /// 状态1丢包2超时3正常0第一次
+        /// 状态1正常2告警3离线
         /// </summary>
         public int State = (int)DataDictionary.enum设备状态.离线;
 
@@ -1481,7 +1481,7 @@ namespace Simple_Simple_management_tool
         public string SN = "";
 
         /// <summary>
-        /// 状态1丢包2超时3正常0第一次
+        /// 状态1正常2告警3离线
         /// </summary>
         public int State = (int)DataDictionary.enum设备状态.离线;
 
